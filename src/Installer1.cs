@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Configuration.Install;
+using System.Diagnostics;
+using System.Collections;
+using Microsoft.Win32;
+
+namespace BD600_Communicator_Demo
+{
+	[RunInstaller(true)]
+	public class Installer1 : System.Configuration.Install.Installer
+	{
+		private IContainer components;
+		public Installer1()
+		{
+			InitializeComponent();
+		}
+		/// <summary>
+		/// JZK comes from the installer context and is parsed as an int. A missing or non-numeric
+		/// value throws and fails the installation step. It is stored as a DWORD JĘZYK under HKLM.
+		/// </summary>
+		private void Installer1_AfterInstall(object sender, InstallEventArgs e)
+		{
+			int j = int.Parse(Context.Parameters["JZK"]);
+			RegistryKey nanana = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
+			if (nanana != null)
+			{
+				nanana.SetValue("JĘZYK", j, RegistryValueKind.DWord);
+			}
+			else
+			{
+				// CreateSubKey's result is not used. The key is reopened writable so the same
+				// SetValue and Close path follows.
+				Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BD600CommunicatorDemo");
+				nanana = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
+				nanana.SetValue("JĘZYK", j, RegistryValueKind.DWord);
+			}
+			nanana.Close();
+		}
+		/// <summary>
+		/// Looks for the first running process whose name contains BD600_Communicator_Demo and
+		/// kills it if it responds.
+		/// </summary>
+		public override void Uninstall(IDictionary savedState)
+		{
+			Process proceska = null;
+			foreach (Process proces in Process.GetProcesses())
+			{
+				if (proces.ProcessName.Contains("BD600_Communicator_Demo"))
+				{
+					proceska = proces;
+					break;
+				}
+			}
+			if (proceska != null && proceska.Responding)
+			{
+				proceska.Kill();
+				base.Uninstall(savedState);
+			}
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		private void InitializeComponent()
+		{
+			this.AfterInstall += new InstallEventHandler(Installer1_AfterInstall);
+		}
+	}
+}
