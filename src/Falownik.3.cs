@@ -486,8 +486,9 @@ namespace BD600_Communicator_Demo
                     // A comma is replaced by the invariant decimal point, so both "50,5" and
                     // "50.5" parse as 50.5. The checked cast truncates toward zero, e.g. 12.34 *
                     // 10 = 123.4 becomes 123, and a result outside -32768 to 32767 throws
-                    // OverflowException.
-                    Rejestr16s = checked((short)(Mnożnik * Double.Parse(wartośćParametru.Replace(",", System.Globalization.CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture)));
+                    // OverflowException. The product is first rounded to 6 places, so that
+                    // 1.15 * 100 (114.999...) gives 115, not 114.
+                    Rejestr16s = checked((short)Math.Round(Mnożnik * Double.Parse(wartośćParametru.Replace(",", System.Globalization.CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture), 6));
                 }
                 catch (Exception ex)
                 {
@@ -522,7 +523,7 @@ namespace BD600_Communicator_Demo
                 {
                     // A negative result or one above 65535 throws OverflowException under the
                     // checked cast.
-                    Rejestr16u = checked((ushort)(Mnożnik * Double.Parse(wartośćParametru.Replace(",", System.Globalization.CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture)));
+                    Rejestr16u = checked((ushort)Math.Round(Mnożnik * Double.Parse(wartośćParametru.Replace(",", System.Globalization.CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture), 6));
                 }
                 catch (Exception ex)
                 {
@@ -755,6 +756,83 @@ namespace BD600_Communicator_Demo
             // The success status is set only after ExecuteNonQuery completes without throwing.
             Stan = "Tabela " + nazwaTabeli + " utworzona poprawnie.";
             return Wynik;
+        }
+
+        /// <summary>
+        /// Column names of the BD600 table, one per parameter, in the form OdczytZBazy reads
+        /// them: "F07.01" gives "[F7.01]".
+        /// </summary>
+        private List<string> KolumnyBD600()
+        {
+            List<string> kolumny = new List<string>();
+            foreach (string nazwa in NazwyParametrów)
+            {
+                kolumny.Add("[F" + int.Parse(nazwa.Substring(1, 2)) + nazwa.Substring(3) + "]");
+            }
+            return kolumny;
+        }
+
+        private string ZapytanieTworząceBD600(string nazwaTabeli)
+        {
+            string zapytanie = "CREATE TABLE " + nazwaTabeli + " (lp INT IDENTITY(1,1) PRIMARY KEY";
+            foreach (string kolumna in KolumnyBD600())
+            {
+                zapytanie += ", " + kolumna + " FLOAT";
+            }
+            return zapytanie + ")";
+        }
+
+        /// <summary>
+        /// Reads every parameter from the inverter and adds them as a new row of the table.
+        /// </summary>
+        private bool EksportBD600(string nazwaTabeli, byte adres, string plikEnc, string plikCpk)
+        {
+            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            List<double> wartości = ParametryBD600(adres);
+            if (wartości.Count == 0)
+            {
+                Stan = Napisy.BłądEksportu + Stan;
+                return false;
+            }
+            try
+            {
+                ZapisDoBazy(nazwaTabeli, cString, wartości, KolumnyBD600());
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądEksportu + ex.Message;
+                return false;
+            }
+            Stan = Napisy.PrawidłowyEksport;
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the parameter's value from the model's factory table in the database.
+        /// </summary>
+        private bool BD600PrzywrócenieNastawyFabrycznej(byte adres, int numerGrupy, int numerParametru, string plikEnc, string plikCpk)
+        {
+            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            string wartość;
+            try
+            {
+                wartość = OdczytZBazy(TabelaNastawFabrycznych("BD600"), cString, numerGrupy, numerParametru);
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądOdczytuFabrWart + ex.Message;
+                return false;
+            }
+            return BD600ZapisParametru(numerGrupy, numerParametru, wartość);
+        }
+
+        /// <summary>
+        /// The connection string is kept encrypted in plikEnc (key material in plikCpk). This
+        /// build has no decoder for it, so every database member stops here.
+        /// </summary>
+        private string OdszyfrujPlik(string plikEnc, string plikCpk)
+        {
+            throw new NotSupportedException("Ukryty ciąg połączenia z bazą danych (" + plikEnc + ") nie jest odszyfrowywany: ta wersja programu nie ma dekodera.");
         }
     }
 }

@@ -38,6 +38,13 @@ namespace BD600_Communicator_Demo
         private double MocPodstawowa;
         private int LiczbaParametrów;
         
+        public enum Model
+        {
+            BD600,
+            Zwykły,
+            DZB200
+        }
+
         private const int BD600BłędneHasło = 80010001;
 
         private const int BD600BłędnyKodFunkcji = 80010002;
@@ -102,22 +109,23 @@ namespace BD600_Communicator_Demo
             }
         }
 
-        public Falownik(Falownik.Model fal, int fazy, string moc, int napięcie, string nPortu, int bRate,
-              int bDanych, Parity par, StopBits bStop, int odczyt, int zapis, int L_powtórek, int CZ_powtórek, TekstyStanówFalowników napisy, OpisyParametrów opisyParametrów, byte adresF, string opis)
-                : base(nPortu, bRate, bDanych, par, bStop, odczyt, zapis, L_powtórek, CZ_powtórek, napisy)
+        public Falownik(Falownik.Model model, int liczbaFaz, string moc, int napięcie, string portCOM, int bod,
+              int daneBit, Parity parzyste, StopBits stopBit, int timeout, int COMtimeout, int cykle, int pauza, TekstyStanówFalowników komunikaty, OpisyParametrów wartości, byte adres, string opis)
+                : base(portCOM, bod, daneBit, parzyste, stopBit, timeout, COMtimeout, cykle, pauza, komunikaty)
         {
-            maszyna = fal;
-            nazwaPortu = nPortu;
-            baudRate = bRate;
-            bityDanych = bDanych;
-            parzystość = par;
-            bityStop = bStop;
-            czasOdczytu = odczyt;
-            czasZapisu = zapis;
-            liczbaPowtórek = L_powtórek;
-            czasPowtórek = CZ_powtórek;
-            Napisy = napisy;
-            Opisy = opisyParametrów;
+            maszyna = model;
+            nazwaPortu = portCOM;
+            baudRate = bod;
+            bityDanych = daneBit;
+            parzystość = parzyste;
+            bityStop = stopBit;
+            czasOdczytu = timeout;
+            czasZapisu = COMtimeout;
+            liczbaPowtórek = cykle;
+            czasPowtórek = pauza;
+            Napisy = komunikaty;
+            Opisy = wartości;
+            obsługaBłędu = BłądBD600;
             char x = '→'; 
             // The power string holds either one rating or a base and a raised rating separated by
             // '→'. For example "5,5→7,5" gives MocPodstawowa 5.5, MocFalownika 7.5 and
@@ -137,14 +145,14 @@ namespace BD600_Communicator_Demo
                 PodniesionaMoc = false;
             }
             
-            LiczbaFazFalownika = fazy;
+            LiczbaFazFalownika = liczbaFaz;
             NapięcieFalownika = napięcie;
 
-            AdresFalownika = adresF;
-            BaudFalownika = bRate;
-            BityDanychFalownika = bDanych;
-            ParzystośćFalownika = par;
-            BityStopFalownika = bStop;
+            AdresFalownika = adres;
+            BaudFalownika = bod;
+            BityDanychFalownika = daneBit;
+            ParzystośćFalownika = parzyste;
+            BityStopFalownika = stopBit;
             OpisFalownika = opis;
 
 
@@ -182,6 +190,24 @@ namespace BD600_Communicator_Demo
         {
             // Only the stored name changes; nothing here opens, closes or reopens the port.
             nazwaPortu = nPortu;
+        }
+
+        private class WłasnościParametrów
+        {
+            public List<string> Nazwy;
+            public List<string> Adresy;
+            public List<string> Dostępy;
+            public List<double> Mnożniki;
+            public List<bool> Znaki;
+
+            public WłasnościParametrów(List<string> nazwy, List<string> adresy, List<string> dostępy, List<double> mnożniki, List<bool> znaki)
+            {
+                Nazwy = nazwy;
+                Adresy = adresy;
+                Dostępy = dostępy;
+                Mnożniki = mnożniki;
+                Znaki = znaki;
+            }
         }
 
         /// <summary>
@@ -503,10 +529,10 @@ namespace BD600_Communicator_Demo
             }
         }
 
-        private string OdczytZBazy(string nazwaTabeli, int numerGrupy, int numerParametru)
+        private string OdczytZBazy(string nazwaTabeli, string połączenie, int numerGrupy, int numerParametru)
         {
             string wartość = "";
-            using (SqlConnection cn = new SqlConnection())
+            using (SqlConnection cn = new SqlConnection(połączenie))
             {
                 string zapytanie = "SELECT TOP(1) [F" + numerGrupy.ToString() + ".";
                 if (numerParametru < 10)
@@ -518,7 +544,8 @@ namespace BD600_Communicator_Demo
                     zapytanie += numerParametru.ToString() + "]";
                 }
                 zapytanie += " FROM " + nazwaTabeli;
-
+                cn.Open();
+                wartość = new SqlCommand(zapytanie, cn).ExecuteScalar().ToString();
             }
             return wartość;
         }
@@ -828,6 +855,193 @@ namespace BD600_Communicator_Demo
             }
 
             return temp;
+        }
+
+        /// <summary>
+        /// Writes this inverter's settings into the elements under Falowniki. Moc is written in the
+        /// form the constructor reads, e.g. "5.5→7.5".
+        /// </summary>
+        private void UstawieniaXML(XmlDocument dok)
+        {
+            string moc = MocFalownika.ToString(CultureInfo.InvariantCulture);
+            if (PodniesionaMoc)
+            {
+                moc = MocPodstawowa.ToString(CultureInfo.InvariantCulture) + "→" + moc;
+            }
+            dok.SelectSingleNode("//Falowniki/Adres").InnerText = AdresFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Baud").InnerText = BaudFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Dane").InnerText = BityDanychFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Parzystość").InnerText = ParzystośćFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Stop").InnerText = BityStopFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Fazy").InnerText = LiczbaFazFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Moc").InnerText = moc;
+            dok.SelectSingleNode("//Falowniki/Napięcie").InnerText = NapięcieFalownika.ToString();
+            dok.SelectSingleNode("//Falowniki/Opis").InnerText = OpisFalownika;
+        }
+
+        /// <summary>
+        /// Creates a settings file with this inverter's settings and, under BD600, every parameter of
+        /// the model's factory node with the value "---" (not read yet).
+        /// </summary>
+        private bool ZapiszJakoBD600XML(string ścieżkaPliku)
+        {
+            try
+            {
+                if (!File.Exists(PlikFabryczny))
+                {
+                    UtworzeniePlikuFabrycznego(PlikFabryczny);
+                }
+                XmlDocument docFabryczny = new XmlDocument();
+                docFabryczny.Load(PlikFabryczny);
+                XmlNode model = docFabryczny.SelectSingleNode("//Falowniki/" + TabelaNastawFabrycznych("BD600"));
+
+                XmlDocument dok = new XmlDocument();
+                dok.AppendChild(dok.CreateXmlDeclaration("1.0", "utf-8", null));
+                XmlNode falowniki = dok.AppendChild(dok.CreateElement("Falowniki"));
+                foreach (string nazwa in new string[] { "Adres", "Baud", "Dane", "Parzystość", "Stop", "Fazy", "Moc", "Napięcie", "Opis" })
+                {
+                    falowniki.AppendChild(dok.CreateElement(nazwa));
+                }
+                XmlNode bd600 = falowniki.AppendChild(dok.CreateElement("BD600"));
+                foreach (XmlNode grupa in model.ChildNodes)
+                {
+                    XmlNode nowaGrupa = bd600.AppendChild(dok.ImportNode(grupa, true));
+                    foreach (XmlNode parametr in nowaGrupa.ChildNodes)
+                    {
+                        parametr.InnerText = "---";
+                    }
+                }
+                UstawieniaXML(dok);
+                dok.Save(ścieżkaPliku);
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądTworzeniaPliku + " " + ex.Message;
+                return false;
+            }
+            Stan = Napisy.PrawidłoweUtworzeniePliku;
+            return true;
+        }
+
+        /// <summary>
+        /// Rewrites the settings of an existing file; its BD600 values are kept.
+        /// </summary>
+        private bool ZapisBD600XML(string ścieżkaPliku)
+        {
+            try
+            {
+                XmlDocument dok = new XmlDocument();
+                dok.Load(ścieżkaPliku);
+                UstawieniaXML(dok);
+                dok.Save(ścieżkaPliku);
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądZapisu + ex.Message;
+                return false;
+            }
+            Stan = Napisy.PrawidłowyZapis;
+            return true;
+        }
+
+        /// <summary>
+        /// Reads every parameter from the inverter and writes the values into the file's BD600
+        /// groups in table order. F07.00 has no register and keeps "---". On a failed read the file
+        /// is left as it was.
+        /// </summary>
+        private bool EksportBD600XML(string ścieżkaPliku)
+        {
+            XmlDocument dok = new XmlDocument();
+            List<XmlNode> parametry = new List<XmlNode>();
+            try
+            {
+                dok.Load(ścieżkaPliku);
+                foreach (XmlNode parametr in dok.SelectNodes("//Falowniki/BD600/*/*"))
+                {
+                    if (parametr.Name != "F07.00")
+                    {
+                        parametry.Add(parametr);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądEksportu + ex.Message;
+                return false;
+            }
+            if (parametry.Count != NazwyParametrów.Count)
+            {
+                Stan = Napisy.BłądStrukturyEksportu;
+                return false;
+            }
+            List<double> wartości = ParametryBD600(AdresFalownika);
+            if (wartości.Count == 0)
+            {
+                Stan = Napisy.BłądEksportu + Stan;
+                return false;
+            }
+            try
+            {
+                for (int i = 0; i < wartości.Count; i++)
+                {
+                    parametry[i].InnerText = wartości[i].ToString();
+                }
+                dok.Save(ścieżkaPliku);
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądEksportu + ex.Message;
+                return false;
+            }
+            Stan = Napisy.PrawidłowyEksport;
+            return true;
+        }
+
+        /// <summary>
+        /// Appends the values of one group (e.g. "F03") of the settings file, in file order.
+        /// </summary>
+        private bool BD600OdczytGrupyWyeksportowanejXML(ref List<string> listaWartości, string nazwaGrupy, string ścieżkaPliku)
+        {
+            try
+            {
+                XmlDocument dok = new XmlDocument();
+                dok.Load(ścieżkaPliku);
+                var nodeList = dok.SelectSingleNode("//Falowniki/BD600/" + nazwaGrupy).ChildNodes;
+                for (int i = 0; i < nodeList.Count; i++)
+                {
+                    listaWartości.Add(nodeList[i].InnerText);
+                }
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądOdczytuEksportu + ex.Message;
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Writes the parameter's factory value for this model into the inverter. The position in
+        /// the factory group equals the parameter number (group F07 starts with F07.00).
+        /// </summary>
+        private bool BD600PrzywrócenieNastawyFabrycznejXML(int numerGrupy, int numerParametru)
+        {
+            string wartość;
+            try
+            {
+                List<string> wartości = new List<string>();
+                if (!OdczytGrupyWartościFabrycznychXML(ref wartości, "F" + numerGrupy.ToString("00"), PlikFabryczny))
+                {
+                    throw new Exception(Stan);
+                }
+                wartość = wartości[numerParametru];
+            }
+            catch (Exception ex)
+            {
+                Stan = Napisy.BłądOdczytuFabrWart + ex.Message;
+                return false;
+            }
+            return BD600ZapisParametru(numerGrupy, numerParametru, wartość);
         }
 
         /// <summary>

@@ -625,5 +625,132 @@ break;
                         break;
                     }
                 }
+
+        /// <summary>
+        /// Fills group F00 for the model named by falownik, in the way Zrób8BD600 fills F08.
+        /// F00.12 and F00.13 (acceleration and deceleration time 1) take the model's F08.00 and
+        /// F08.01 (time 2) from Zrób8BD600; every other value is "0".
+        /// </summary>
+        private void Zrób0BD600(string falownik, ref List<string> F00, ref List<string> F00wartości)
+        {
+            F00.Clear();
+            F00wartości.Clear();
+            string zero = "0";
+            List<string> F08 = new List<string>();
+            List<string> F08wartości = new List<string>();
+            Zrób8BD600(falownik, ref F08, ref F08wartości);
+
+            F00.Add("F00.00"); F00wartości.Add(zero);
+            F00.Add("F00.01"); F00wartości.Add(zero);
+            F00.Add("F00.02"); F00wartości.Add(zero);
+            F00.Add("F00.03"); F00wartości.Add(zero);
+            F00.Add("F00.04"); F00wartości.Add(zero);
+            F00.Add("F00.05"); F00wartości.Add(zero);
+            F00.Add("F00.06"); F00wartości.Add(zero);
+            F00.Add("F00.07"); F00wartości.Add(zero);
+            F00.Add("F00.08"); F00wartości.Add(zero);
+            F00.Add("F00.09"); F00wartości.Add(zero);
+            F00.Add("F00.10"); F00wartości.Add(zero);
+            F00.Add("F00.11"); F00wartości.Add(zero);
+            F00.Add("F00.12"); F00wartości.Add(F08wartości[F08.IndexOf("F08.00")]);
+            F00.Add("F00.13"); F00wartości.Add(F08wartości[F08.IndexOf("F08.01")]);
+            F00.Add("F00.14"); F00wartości.Add(zero);
+            F00.Add("F00.15"); F00wartości.Add(zero);
+            F00.Add("F00.16"); F00wartości.Add(zero);
+            F00.Add("F00.17"); F00wartości.Add(zero);
+            F00.Add("F00.18"); F00wartości.Add(zero);
+            F00.Add("F00.19"); F00wartości.Add(zero);
+            F00.Add("F00.20"); F00wartości.Add(zero);
+            F00.Add("F00.21"); F00wartości.Add(zero);
+            F00.Add("F00.22"); F00wartości.Add(zero);
+            F00.Add("F00.23"); F00wartości.Add(zero);
+            F00.Add("F00.24"); F00wartości.Add(zero);
+            F00.Add("F00.25"); F00wartości.Add(zero);
+            F00.Add("F00.26"); F00wartości.Add(zero);
+            F00.Add("F00.27"); F00wartości.Add(zero);
+            F00.Add("F00.28"); F00wartości.Add(zero);
+            F00.Add("F00.29"); F00wartości.Add(zero);
+            F00.Add("F00.30"); F00wartości.Add(zero);
+        }
+
+        /// <summary>
+        /// Fills group F02. F02.01 to F02.10 (motor 1 ratings and constants) take what Zrób15BD600
+        /// gives F15.01 to F15.10 (motor 2) for the same model; every other value is "0".
+        /// </summary>
+        private void Zrób2BD600(string falownik, ref List<string> F02, ref List<string> F02wartości)
+        {
+            F02.Clear();
+            F02wartości.Clear();
+            string zero = "0";
+            List<string> F15 = new List<string>();
+            List<string> F15wartości = new List<string>();
+            Zrób15BD600(falownik, ref F15, ref F15wartości);
+
+            F02.Add("F02.00"); F02wartości.Add(zero);
+            F02.Add("F02.01"); F02wartości.Add(F15wartości[F15.IndexOf("F15.01")]);
+            F02.Add("F02.02"); F02wartości.Add(F15wartości[F15.IndexOf("F15.02")]);
+            F02.Add("F02.03"); F02wartości.Add(F15wartości[F15.IndexOf("F15.03")]);
+            F02.Add("F02.04"); F02wartości.Add(F15wartości[F15.IndexOf("F15.04")]);
+            F02.Add("F02.05"); F02wartości.Add(F15wartości[F15.IndexOf("F15.05")]);
+            F02.Add("F02.06"); F02wartości.Add(F15wartości[F15.IndexOf("F15.06")]);
+            F02.Add("F02.07"); F02wartości.Add(F15wartości[F15.IndexOf("F15.07")]);
+            F02.Add("F02.08"); F02wartości.Add(F15wartości[F15.IndexOf("F15.08")]);
+            F02.Add("F02.09"); F02wartości.Add(F15wartości[F15.IndexOf("F15.09")]);
+            F02.Add("F02.10"); F02wartości.Add(F15wartości[F15.IndexOf("F15.10")]);
+            F02.Add("F02.11"); F02wartości.Add(zero);
+            F02.Add("F02.12"); F02wartości.Add(zero);
+            F02.Add("F02.13"); F02wartości.Add(zero);
+            F02.Add("F02.14"); F02wartości.Add(zero);
+            F02.Add("F02.15"); F02wartości.Add(zero);
+            F02.Add("F02.16"); F02wartości.Add(zero);
+            F02.Add("F02.17"); F02wartości.Add(zero);
+            F02.Add("F02.18"); F02wartości.Add(zero);
+            F02.Add("F02.19"); F02wartości.Add(zero);
+            F02.Add("F02.20"); F02wartości.Add(zero);
+            F02.Add("F02.21"); F02wartości.Add(zero);
+            F02.Add("F02.22"); F02wartości.Add(zero);
+            F02.Add("F02.23"); F02wartości.Add(zero);
+            F02.Add("F02.24"); F02wartości.Add(zero);
+            F02.Add("F02.25"); F02wartości.Add(zero);
+            F02.Add("F02.26"); F02wartości.Add(zero);
+            F02.Add("F02.27"); F02wartości.Add(zero);
+            F02.Add("F02.28"); F02wartości.Add(zero);
+            F02.Add("F02.29"); F02wartości.Add(zero);
+            F02.Add("F02.30"); F02wartości.Add(zero);
+            F02.Add("F02.31"); F02wartości.Add(zero);
+            F02.Add("F02.32"); F02wartości.Add(zero);
+            F02.Add("F02.33"); F02wartości.Add(zero);
+            F02.Add("F02.34"); F02wartości.Add(zero);
+            F02.Add("F02.35"); F02wartości.Add(zero);
+            F02.Add("F02.36"); F02wartości.Add(zero);
+            F02.Add("F02.37"); F02wartości.Add(zero);
+        }
+
+        /// <summary>
+        /// Fills group F04, which has no model-specific default: every value is "0".
+        /// </summary>
+        private void Zrób4BD600(string falownik, ref List<string> F04, ref List<string> F04wartości)
+        {
+            F04.Clear();
+            F04wartości.Clear();
+            string zero = "0";
+
+            F04.Add("F04.00"); F04wartości.Add(zero);
+            F04.Add("F04.01"); F04wartości.Add(zero);
+            F04.Add("F04.02"); F04wartości.Add(zero);
+            F04.Add("F04.03"); F04wartości.Add(zero);
+            F04.Add("F04.04"); F04wartości.Add(zero);
+            F04.Add("F04.05"); F04wartości.Add(zero);
+            F04.Add("F04.06"); F04wartości.Add(zero);
+            F04.Add("F04.07"); F04wartości.Add(zero);
+            F04.Add("F04.08"); F04wartości.Add(zero);
+            F04.Add("F04.09"); F04wartości.Add(zero);
+            F04.Add("F04.10"); F04wartości.Add(zero);
+            F04.Add("F04.11"); F04wartości.Add(zero);
+            F04.Add("F04.12"); F04wartości.Add(zero);
+            F04.Add("F04.13"); F04wartości.Add(zero);
+            F04.Add("F04.14"); F04wartości.Add(zero);
+            F04.Add("F04.15"); F04wartości.Add(zero);
+        }
     }
 }

@@ -255,7 +255,7 @@ namespace BD600_Communicator_Demo
                 F09.Add("F09.19"); gF09.Add(NA);
                 F09.Add("F09.20"); gF09.Add("1");
                 F09.Add("F09.21"); gF09.Add(NA);
-                F09.Add("F08.22"); gF09.Add(NA);
+                F09.Add("F09.22"); gF09.Add(NA);
                 F09.Add("F09.23"); gF09.Add(NA);
                 F09.Add("F09.24"); gF09.Add(NA);
                 F09.Add("F09.25"); gF09.Add(NA);
@@ -280,7 +280,7 @@ namespace BD600_Communicator_Demo
                 F09.Add("F09.44"); gF09.Add(NA);
                 F09.Add("F09.45"); gF09.Add(NA);
                 F09.Add("F09.46"); gF09.Add(NA);
-                F09.Add("F08.47"); gF09.Add(NA);
+                F09.Add("F09.47"); gF09.Add(NA);
                 F09.Add("F09.48"); gF09.Add(NA);
                 F09.Add("F09.49"); gF09.Add(NA);
                 F09.Add("F09.50"); gF09.Add(NA);
