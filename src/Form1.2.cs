@@ -528,7 +528,19 @@ namespace BD600_Communicator_Demo
             this.wybórGrupy.Items.AddRange(new object[] {
             "F00",
             "F01",
-            "F02"});
+            "F02",
+            "F03",
+            "F04",
+            "F05",
+            "F06",
+            "F07",
+            "F08",
+            "F09",
+            "F10",
+            "F11",
+            "F12",
+            "F13",
+            "F15"});
             this.wybórGrupy.Location = new System.Drawing.Point(51, 22);
             this.wybórGrupy.Name = "wybórGrupy";
             this.wybórGrupy.Size = new System.Drawing.Size(70, 21);

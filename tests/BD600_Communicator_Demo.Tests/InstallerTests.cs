@@ -14,12 +14,14 @@ namespace BD600_Communicator_Demo.Tests
 
         // Mono's Installer.Install raises no events; like Mono's installutil, the steps around it
         // are called by name (on .NET, Install raises them itself). Mono's InstallContext keeps a
-        // leading "/" in the key, so the argument is given as "JZK=", which .NET reads the same.
-        static void Instaluj(string jzk)
+        // leading "/" in the key and turns a value "1" into "true", so JZK is put in the
+        // parameters as the host parses it (stubs/instaluj.cs does the same).
+        internal static void Instaluj(string jzk)
         {
             using (var instalator = new Installer1())
             {
-                instalator.Context = new InstallContext(null, new[] { "JZK=" + jzk });
+                instalator.Context = new InstallContext();
+                instalator.Context.Parameters["JZK"] = jzk;
                 var stan = new Hashtable();
                 Krok(instalator, "OnBeforeInstall", stan);
                 instalator.Install(stan);
