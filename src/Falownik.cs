@@ -61,7 +61,7 @@ namespace BD600_Communicator_Demo
 
         private const int BD600FalownikZajęty = 80010008;
 
-        private List<string> NazwyParametrów;
+        public List<string> NazwyParametrów;
         private List<string> AdresyParametrów;
         public List<string> DostępnośćParametrów;
         private List<double> MnożnikiParametrów;

@@ -277,28 +277,22 @@ namespace BD600_Communicator_Demo
 			string błąd = "";
 			await Task.Run(() =>
 			{
-				// The table holds the groups in order, group 7 without the "---" its lists start with.
-				int początekGrupy = 0;
-				foreach (int grupa in new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 15 })
+				// The table holds every parameter in order, named "Fgg.pp": group gg, parameter pp.
+				for (int i = 0; i < falka.NazwyParametrów.Count && błąd == ""; i++)
 				{
-					List<string> nazwy = falka.ZwróćNazwyGrupyParametrów(grupa);
-					int pierwszy = grupa == 7 ? 1 : 0;
-					for (int i = pierwszy; i < nazwy.Count && błąd == ""; i++)
+					if (falka.DostępnośćParametrów[i] == "BRAK")
 					{
-						if (falka.DostępnośćParametrów[początekGrupy + i - pierwszy] == "BRAK")
-						{
-							continue;
-						}
-						if (falka.PrzywrócenieNastawyFabrycznejXML(grupa, i))
-						{
-							zapisane++;
-						}
-						else
-						{
-							błąd = nazwy[i] + " --- " + falka.Stan;
-						}
+						continue;
 					}
-					początekGrupy += nazwy.Count - pierwszy;
+					string[] numery = falka.NazwyParametrów[i].Substring(1).Split('.');
+					if (falka.PrzywrócenieNastawyFabrycznejXML(int.Parse(numery[0]), int.Parse(numery[1])))
+					{
+						zapisane++;
+					}
+					else
+					{
+						błąd = falka.NazwyParametrów[i] + " --- " + falka.Stan;
+					}
 				}
 			});
 			modalne.Close();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
@@ -133,11 +132,6 @@ namespace BD600_Communicator_Demo
 
             // falownik jak w teście połączenia strony WybórPortu
             Falownik falownik = new Falownik(Falownik.Model.BD600, LiczbaFaz, WybranaMoc, LiczbaFaz * 85 + 145, WybranyPort, 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 1000, 1000, 3, 100, Napisy.Stany, Napisy.Parametry, 1, ".");
-            List<string> nazwyTabeli = new List<string>();//nazwy parametrów w kolejności tabeli dostępności
-            foreach (int grupa in Enumerable.Range(0, 14).Concat(new[] { 15 }))
-            {
-                nazwyTabeli.AddRange(falownik.ZwróćNazwyGrupyParametrów(grupa).Skip(grupa == 7 ? 1 : 0));
-            }
 
             List<(string nazwa, int grupa, int numer, string wartość)> doZapisu = new List<(string, int, int, string)>();
             try
@@ -147,7 +141,7 @@ namespace BD600_Communicator_Demo
                 dokumentXML.Load(PlikEksportu);
                 foreach (XmlNode parametr in dokumentXML.SelectNodes("//Falowniki/BD600/*/*"))
                 {
-                    int indeks = nazwyTabeli.IndexOf(parametr.Name);
+                    int indeks = falownik.NazwyParametrów.IndexOf(parametr.Name);
                     if (parametr.InnerText != "---" && !(indeks >= 0 && falownik.DostępnośćParametrów[indeks] == "BRAK"))
                     {
                         // nazwa "Fgg.pp": grupa gg, parametr pp
