@@ -171,6 +171,37 @@ namespace BD600_Communicator_Demo.Tests
         }
 
         [Fact]
+        public void EdycjaZmieniaUstawieniaIZnaczyFalownikNiezapisany()
+        {
+            Okno();
+            NowyFalownik();
+            ZOknami(() => Kliknij("zapiszJakoToolStripMenuItem"), Plik(plik), Tak);
+            string[] wypełnione = null;
+            ZOknami(() => Kliknij("edycjaMenuItem"), dialog =>
+            {
+                wypełnione = new[] { "wybórFaz", "wybórMocy", "poleOpisu" }.Select(n => dialog.Controls.Find(n, true).First().Text).ToArray();
+                Falownik("2.2kW", "Wentylator")(dialog);
+            });
+            Assert.Equal(new[] { "3", "1.5kW", "Pompa" }, wypełnione);
+            Assert.Equal(new[] { "3", "400V", "2.2kW", "1", "19200", "8", "None", "One", "Wentylator" }, Etykiety());
+            Assert.False(Pole<bool>("FalownikJestZapisany"));
+            Assert.Equal(plik, Kontrolka<Label>("etykietaŚcieżka").Text);
+        }
+
+        [Fact]
+        public void ZamknięciePoEdycjiPytaOZapisIZapisujePlik()
+        {
+            Okno();
+            NowyFalownik();
+            ZOknami(() => Kliknij("zapiszJakoToolStripMenuItem"), Plik(plik), Tak);
+            ZOknami(() => Kliknij("edycjaMenuItem"), Falownik("1.5kW", "Wentylator"));
+            var pytania = ZOknami(() => okno.Close(), Tak);
+            Assert.Contains(pytania, p => p.Contains(napisy.Powiadomienia.NieZapisanoFalownika));
+            Assert.Contains("Wentylator", File.ReadAllText(plik));
+            Assert.True(okno.IsDisposed);
+        }
+
+        [Fact]
         public void OnlineBezPortuJestOdmówione()
         {
             Okno();
@@ -220,6 +251,22 @@ namespace BD600_Communicator_Demo.Tests
             ZOknami(() => Kontrolka<Button>("eksportFabr").PerformClick(), Plik(plik), Tak, okno => { }, okno => okno.Close());
             Assert.Contains("<F00.12>10</F00.12>", File.ReadAllText(plik));
             Assert.Equal("10", Kontrolka<Label>("eksp12").Text);
+        }
+
+        [Fact]
+        public void SzybkieProgramowanieZapisujeWartościFabryczne()
+        {
+            Okno();
+            Online();
+            ZOknami(() => Kliknij("podstawowaKonfiguracjaToolStripMenuItem"), Tak, oczekiwanie => { });
+            for (int i = 0; i < 2400 && Application.OpenForms.OfType<OknoOczekiwania>().Any(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(25);
+            }
+            // Every parameter of the table but the BRAK ones; F02.01 of 1.5 kW is 1.5 (register 15, not 25).
+            Assert.Contains(napisy.PoleLogu.SzybkieProgramowanieZakończone + "461", Pole<RichTextBox>("poleLogu").Text);
+            Assert.Equal(15, symulator.Rejestr("F201"));
         }
 
         [Fact]
