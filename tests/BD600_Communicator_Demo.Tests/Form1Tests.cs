@@ -91,14 +91,20 @@ namespace BD600_Communicator_Demo.Tests
                 };
                 zegar.Start();
                 akcja();
-                for (int i = 0; i < 400 && okna.Count < kroki.Length; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(25);
-                }
+                Czekaj(400, () => okna.Count < kroki.Length);
             }
             Application.DoEvents();
             return treści;
+        }
+
+        // Handles the window's messages for at most razy × 25 ms while dopóki holds.
+        static void Czekaj(int razy, Func<bool> dopóki)
+        {
+            for (int i = 0; i < razy && dopóki(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(25);
+            }
         }
 
         static void Tak(Form okno) => ((Button)okno.AcceptButton).PerformClick();
@@ -259,11 +265,7 @@ namespace BD600_Communicator_Demo.Tests
             Okno();
             Online();
             ZOknami(() => Kliknij("podstawowaKonfiguracjaToolStripMenuItem"), Tak, oczekiwanie => { });
-            for (int i = 0; i < 2400 && Application.OpenForms.OfType<OknoOczekiwania>().Any(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(25);
-            }
+            Czekaj(2400, () => Application.OpenForms.OfType<OknoOczekiwania>().Any());
             // Every parameter of the table but the BRAK ones; F02.01 of 1.5 kW is 1.5 (register 15, not 25).
             Assert.Contains(napisy.PoleLogu.SzybkieProgramowanieZakończone + "461", Pole<RichTextBox>("poleLogu").Text);
             Assert.Equal(15, symulator.Rejestr("F201"));
