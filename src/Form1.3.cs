@@ -79,7 +79,7 @@ namespace BD600_Communicator_Demo
 		/// Same save and export questions as NowyFalownik, then loads the settings from the chosen
 		/// XML file.
 		/// </summary>
-		private void OtwórzFalownik()
+		private async void OtwórzFalownik()
 		{
 			bool czyMożnaKontynuować = true;
 			if (FalownikJestZapisany == false && JestFalownik) //jeśli falownik nie jest zapisany to zaproponuj zapis
@@ -97,7 +97,8 @@ namespace BD600_Communicator_Demo
 			{
 				if (MessageBox.Show(Napisy.Powiadomienia.PytanieEksport, Napisy.Powiadomienia.PytanieEksportTytuł, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
-					Eksport();
+					// Awaited so the export uses the current falka before the chosen file replaces it.
+					await Eksport();
 				}
 			}
 			// wybór i odczyt pliku

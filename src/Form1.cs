@@ -575,10 +575,10 @@ namespace BD600_Communicator_Demo
             catch (Exception Wyjątek)
             {
                 System.Windows.Forms.MessageBox.Show("CRITICAL ERROR: Language\n" + Wyjątek.Message, "CRITICAL ERROR", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
-                // Close called from inside the constructor does not stop the constructor. Every
-                // later statement still runs with Napisy unset, so the rest of construction must
-                // not assume a language was chosen.
+                // Close called from inside the constructor only disposes the form, so construction
+                // ends here; Program does not run a disposed window.
                 this.Close();
+                return;
             }
             
             // Wybór znaku separatora dziesiętnego

@@ -29,9 +29,9 @@ namespace BD600_Communicator_Demo
 			}
 			else
 			{
-				// CreateSubKey's result is not used. The key is reopened writable so the same
-				// SetValue and Close path follows.
-				Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BD600CommunicatorDemo");
+				// The created key is closed and reopened writable so the same SetValue and Close
+				// path follows.
+				Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BD600CommunicatorDemo").Close();
 				nanana = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
 				nanana.SetValue("JĘZYK", j, RegistryValueKind.DWord);
 			}
@@ -39,7 +39,7 @@ namespace BD600_Communicator_Demo
 		}
 		/// <summary>
 		/// Looks for the first running process whose name contains BD600_Communicator_Demo and
-		/// kills it if it responds.
+		/// kills it if it responds, then uninstalls.
 		/// </summary>
 		public override void Uninstall(IDictionary savedState)
 		{
@@ -55,8 +55,8 @@ namespace BD600_Communicator_Demo
 			if (proceska != null && proceska.Responding)
 			{
 				proceska.Kill();
-				base.Uninstall(savedState);
 			}
+			base.Uninstall(savedState);
 		}
 		protected override void Dispose(bool disposing)
 		{

@@ -1128,13 +1128,10 @@ namespace BD600_Communicator_Demo
                 F1537 = "Autodostrajanie parametrów silnika";
                 F1538 = "Wzmocnienie proporcjonalne pętli prędkościowej 1";
                 F1539 = "Czas całkowania pętli prędkościowej 1";
-                // F1540 and F1543 carry the same Polish text here, while the English branch gives
-                // them different texts. The language switch can therefore change whether two codes
-                // read alike.
                 F1540 = "Dolna częstotliwość przełączania";
                 F1541 = "Wzmocnienie proporcjonalne pętli prędkościowej 2";
                 F1542 = "Czas całkowania pętli prędkościowej 2";
-                F1543 = "Dolna częstotliwość przełączania";
+                F1543 = "Górna częstotliwość przełączania";
                 F1544 = "Wzmocnienie ślizgowe regulacji wektorowej";
                 F1545 = "Stała czasowa filtru pętli prędkościowej";
                 F1546 = "Wzmocnienie regulacji nadmiernego pobudzenia";

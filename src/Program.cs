@@ -13,7 +13,12 @@ namespace BD600_Communicator_Demo
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			Application.Run(new Form1());
+			Form1 okno = new Form1();
+			// Without an installed language the window is already closed in its constructor.
+			if (!okno.IsDisposed)
+			{
+				Application.Run(okno);
+			}
 		}
 	}
 }

@@ -92,6 +92,8 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                     // The control must sit in an OknoImportu; otherwise okno is null and its first
                     // use throws.
                     OknoImportu okno = this.FindForm() as OknoImportu;//pobiera wskźnik do okna wykorzystującego kontrolkę
+                    // Cleared first, so a file that fails below does not keep an earlier file valid.
+                    okno.Poprawność = false;
 
                     dokumentXML.Load(filePath);
                     // A missing node makes SelectSingleNode return null, and a non-integer or
@@ -156,7 +158,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                 catch (Exception ex)
                 {
                     // Fields updated before the failure, such as the description or file name,
-                    // keep their new text, and Poprawność keeps its previous value.
+                    // keep their new text, and Poprawność stays false.
                     MessageBox.Show(this.Napisy.TreścBłędu + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -623,12 +625,13 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
         /// <summary>Zdarzenie umożliwia skasowanie wyboru rodzaju falownika.</summary>
         public void KasowanieWyboru()
         {
-            // When a power was selected, setting the index to -1 raises the power handler, which
-            // then stores an empty WybranaMoc.
+            // The phase list is cleared first: its handler enables the power list. When a power
+            // was selected, setting the index to -1 raises the power handler, which then stores an
+            // empty WybranaMoc.
+            this.wybieraczFaz.SelectedIndex = -1;
             this.wybieraczMocy.SelectedIndex = -1;
             this.wybieraczMocy.Items.Clear();
             this.wybieraczMocy.Enabled = false;
-            this.wybieraczFaz.SelectedIndex = -1;
         }
 
         #endregion

@@ -41,6 +41,8 @@ namespace BD600_Communicator_Demo.Tests
                 Assert.Equal(new[] { "---", "F07.01", "F07.02" }, n.Take(3));
                 Assert.Equal(new double[] { 0, 0, 3 }, w.Take(3));
                 Assert.Equal(new[] { false, false, true }, d.Take(3));
+                // The lower and upper switchover frequency of motor 2 are told apart.
+                Assert.NotEqual(f.OpisyParametrów["F15.40"], f.OpisyParametrów["F15.43"]);
             }
         }
 
@@ -166,6 +168,9 @@ namespace BD600_Communicator_Demo.Tests
                 Assert.True(f.OdczytGrupyWartościFabrycznychXML(ref l, "F02", f.PlikFabryczny), f.Stan);
                 Assert.Equal(new[] { "0", "1,5", "50", "1460", "220", "7" }, l.Take(6));
             }
+            // Every parameter of every model's table sits in its own group (F09.22 in F09).
+            foreach (var parametr in XDocument.Load("BD600.fabr").Root.Elements().Elements().Elements())
+                Assert.StartsWith(parametr.Parent.Name.LocalName + ".", parametr.Name.LocalName);
             l.Clear();
             using (var f = Nowy(3, "7.5→11", 400))
             {

@@ -153,6 +153,27 @@ namespace BD600_Communicator_Demo.Tests
         }
 
         [Fact]
+        public void BezJęzykaProgramKończySięKomunikatem()
+        {
+            Okno().Dispose();
+            var komunikaty = new List<string>();
+            using (var k = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\BD600CommunicatorDemo", true))
+            {
+                object zainstalowany = k.GetValue("JĘZYK");
+                k.DeleteValue("JĘZYK");
+                try
+                {
+                    komunikaty = ZOknami(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null), okno => okno.Close());
+                }
+                finally
+                {
+                    k.SetValue("JĘZYK", zainstalowany, RegistryValueKind.DWord);
+                }
+            }
+            Assert.Contains(komunikaty, k => k.StartsWith("CRITICAL ERROR|"));
+        }
+
+        [Fact]
         public void NowyFalownikWypełniaEtykiety()
         {
             Okno();
@@ -174,6 +195,21 @@ namespace BD600_Communicator_Demo.Tests
             ZOknami(() => Kliknij("otwórzToolStripMenuItem"), pytanie => pytanie.Close(), Plik(plik));
             Assert.Equal(zapisane, Etykiety());
             Assert.Equal(plik, Kontrolka<Label>("etykietaŚcieżka").Text);
+        }
+
+        [Fact]
+        public void OtwarcieWybieraPlikPoZakończeniuEksportu()
+        {
+            Okno();
+            NowyFalownik();
+            ZOknami(() => Kliknij("zapiszJakoToolStripMenuItem"), Plik(plik), Tak);
+            Pole<ToolStripMenuItem>("portMenuItem").DropDownItems.Cast<ToolStripItem>().First(p => p.Text == "COM3").PerformClick();
+            Kliknij("komunikacjaONItem");
+            // Export: Yes; the wait window, the export's message and the file dialog are closed.
+            Action<Form> zamknij = okno => okno.Close();
+            var okna = ZOknami(() => Kliknij("otwórzToolStripMenuItem"), Tak, zamknij, zamknij, zamknij);
+            Assert.Contains("<F00.12>10</F00.12>", File.ReadAllText(plik));
+            Assert.StartsWith(napisy.Interfejs.TytułWybieraczaPlików + "|", okna.Last());
         }
 
         [Fact]

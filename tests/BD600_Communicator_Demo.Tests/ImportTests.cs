@@ -89,6 +89,11 @@ namespace BD600_Communicator_Demo.Tests
             {
                 TestPortu(0, "1.5kW");
                 Dalej();
+                WybórPliku("<F00><F00.00>2</F00.00></F00><F15><F15.65>0</F15.65></F15>");
+                Assert.True(Kontrolka<Button>("przyciskDalej").Enabled);
+                // A file that cannot be read does not leave the previous one valid.
+                WybórPliku("<F00></F00>");
+                Assert.False(Kontrolka<Button>("przyciskDalej").Enabled);
                 WybórPliku("<F00><F00.00>2</F00.00></F00><F15><F15.65>0</F15.65></F15>", "2.2");
                 Assert.Equal(napisy.EkranKonfiguracjiImportu.NiezgodnyPlik, Kontrolka<Label>("etykietaZgodność").Text);
                 Assert.False(Kontrolka<Button>("przyciskDalej").Enabled);
