@@ -98,7 +98,7 @@ namespace BD600_Communicator_Demo.Tests
         }
 
         // Handles the window's messages for at most razy × 25 ms while dopóki holds.
-        static void Czekaj(int razy, Func<bool> dopóki)
+        internal static void Czekaj(int razy, Func<bool> dopóki)
         {
             for (int i = 0; i < razy && dopóki(); i++)
             {
@@ -201,10 +201,8 @@ namespace BD600_Communicator_Demo.Tests
         public void OtwarcieWybieraPlikPoZakończeniuEksportu()
         {
             Okno();
-            NowyFalownik();
+            Online();
             ZOknami(() => Kliknij("zapiszJakoToolStripMenuItem"), Plik(plik), Tak);
-            Pole<ToolStripMenuItem>("portMenuItem").DropDownItems.Cast<ToolStripItem>().First(p => p.Text == "COM3").PerformClick();
-            Kliknij("komunikacjaONItem");
             // Export: Yes; the wait window, the export's message and the file dialog are closed.
             Action<Form> zamknij = okno => okno.Close();
             var okna = ZOknami(() => Kliknij("otwórzToolStripMenuItem"), Tak, zamknij, zamknij, zamknij);

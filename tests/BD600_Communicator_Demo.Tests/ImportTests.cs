@@ -111,11 +111,7 @@ namespace BD600_Communicator_Demo.Tests
                 WybórPliku("<F00><F00.00>2</F00.00><F00.12>---</F00.12><F00.24>9</F00.24></F00><F02><F02.01>2.5</F02.01></F02>" +
                     "<F07><F07.00>---</F07.00></F07><F15><F15.65>7</F15.65></F15>");
                 Dalej();
-                for (int i = 0; i < 400 && !Kontrolka<Button>("przyciskAnuluj").Enabled; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(25);
-                }
+                Form1Tests.Czekaj(400, () => !Kontrolka<Button>("przyciskAnuluj").Enabled);
                 Assert.Equal(napisy.OknoImportu.Zaprogramowano + 3, Kontrolka<Label>("etykietaWyniku").Text);
                 Assert.Equal(new ushort[] { 2, 5, 0, 25, 7 }, new[] { "F000", "F00C", "F018", "F201", "A041" }.Select(symulator.Rejestr));
             }
