@@ -22,14 +22,14 @@ namespace BD600_Communicator_Demo
             // throws NullReferenceException here, before anything is added.
             F15.Clear();
             F15wartości.Clear();           
-            // login and pin both hold "0" and serve as the zero value throughout. Changing either
-            // one changes every entry that uses it, not a single code.
-            string login = "0";
-            string pin = "0";
+            // zero fills the shared codes and zeroModelu the codes that depend on the model (F15.01
+            // to F15.10, F15.63 and F15.65). Both hold "0", so changing one alters only its own set.
+            string zero = "0";
+            string zeroModelu = "0";
 
             // F15.00 is added before the model switch so the codes stay in ascending order. Its
             // value is "0" for every model name.
-            F15.Add("F15.00"); F15wartości.Add(login);           
+            F15.Add("F15.00"); F15wartości.Add(zero);           
             // This switch and the later two for F15.63 and F15.65 list the same model names, so a
             // model added or renamed in one must be added or renamed in all three. Matching is
             // exact and case-sensitive. A name that matches no case, including null, passes
@@ -42,29 +42,29 @@ namespace BD600_Communicator_Demo
                 // This name, "BD600_1F_0_75_230V" and the four three-phase 230 V names write "0"
                 // to all of F15.01 to F15.10, and also to F15.63 and F15.65.
                 case "BD600_1F_0_55_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                                                                                                                                                
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                                                                                                                                                
                     break;
 
                 case "BD600_1F_0_75_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                 
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                 
                     break;
 
                 // In every filled block, F15.02 is "50" and F15.03 is "1460". F15.04 is "220" for
@@ -106,55 +106,55 @@ namespace BD600_Communicator_Demo
                 // The three-phase 230 V names are zero-filled even at 1,5 and 2,2, where the
                 // single-phase 230 V names of the same figures carry full value blocks.
                 case "BD600_3F_0_55_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                                                                                                                                                
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                                                                                                                                                
                     break;
 
                 case "BD600_3F_0_75_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                                                                                                                                                
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                                                                                                                                                
                     break;
 
                 case "BD600_3F_1_5_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                                                                                                                                                
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                                                                                                                                                
                     break;
 
                 case "BD600_3F_2_2_230V":
-                    F15.Add("F15.01"); F15wartości.Add(pin);
-                    F15.Add("F15.02"); F15wartości.Add(pin);
-                    F15.Add("F15.03"); F15wartości.Add(pin);
-                    F15.Add("F15.04"); F15wartości.Add(pin);
-                    F15.Add("F15.05"); F15wartości.Add(pin);
-                    F15.Add("F15.06"); F15wartości.Add(pin);
-                    F15.Add("F15.07"); F15wartości.Add(pin);
-                    F15.Add("F15.08"); F15wartości.Add(pin);
-                    F15.Add("F15.09"); F15wartości.Add(pin);
-                    F15.Add("F15.10"); F15wartości.Add(pin);                                                                                                                                                
+                    F15.Add("F15.01"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.02"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.03"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.04"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.05"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.06"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.07"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.08"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.09"); F15wartości.Add(zeroModelu);
+                    F15.Add("F15.10"); F15wartości.Add(zeroModelu);                                                                                                                                                
                     break;
 
                 // F15.01 here is "0,7". This model is also the only one that gets "6" for F15.63
@@ -620,35 +620,35 @@ namespace BD600_Communicator_Demo
             }           
             // F15.11 to F15.62 are the same for every model name, whether listed or not. All are
             // "0" except F15.29, F15.38 to F15.44, F15.46, F15.48 and F15.51 to F15.54.
-            F15.Add("F15.11"); F15wartości.Add(login);
-            F15.Add("F15.12"); F15wartości.Add(login);
-            F15.Add("F15.13"); F15wartości.Add(login);
-            F15.Add("F15.14"); F15wartości.Add(login);
-            F15.Add("F15.15"); F15wartości.Add(login);
-            F15.Add("F15.16"); F15wartości.Add(login);
-            F15.Add("F15.17"); F15wartości.Add(login);
-            F15.Add("F15.18"); F15wartości.Add(login);
-            F15.Add("F15.19"); F15wartości.Add(login);
-            F15.Add("F15.20"); F15wartości.Add(login);
-            F15.Add("F15.21"); F15wartości.Add(login);
-            F15.Add("F15.22"); F15wartości.Add(login);
-            F15.Add("F15.23"); F15wartości.Add(login);
-            F15.Add("F15.24"); F15wartości.Add(login);
-            F15.Add("F15.25"); F15wartości.Add(login);
-            F15.Add("F15.26"); F15wartości.Add(login);
-            F15.Add("F15.27"); F15wartości.Add(login);
-            F15.Add("F15.28"); F15wartości.Add(login);
+            F15.Add("F15.11"); F15wartości.Add(zero);
+            F15.Add("F15.12"); F15wartości.Add(zero);
+            F15.Add("F15.13"); F15wartości.Add(zero);
+            F15.Add("F15.14"); F15wartości.Add(zero);
+            F15.Add("F15.15"); F15wartości.Add(zero);
+            F15.Add("F15.16"); F15wartości.Add(zero);
+            F15.Add("F15.17"); F15wartości.Add(zero);
+            F15.Add("F15.18"); F15wartości.Add(zero);
+            F15.Add("F15.19"); F15wartości.Add(zero);
+            F15.Add("F15.20"); F15wartości.Add(zero);
+            F15.Add("F15.21"); F15wartości.Add(zero);
+            F15.Add("F15.22"); F15wartości.Add(zero);
+            F15.Add("F15.23"); F15wartości.Add(zero);
+            F15.Add("F15.24"); F15wartości.Add(zero);
+            F15.Add("F15.25"); F15wartości.Add(zero);
+            F15.Add("F15.26"); F15wartości.Add(zero);
+            F15.Add("F15.27"); F15wartości.Add(zero);
+            F15.Add("F15.28"); F15wartości.Add(zero);
             // F15.29 is the first non-zero entry in the shared part and is the same for every
             // model.
             F15.Add("F15.29"); F15wartości.Add("2500");
-            F15.Add("F15.30"); F15wartości.Add(login);
-            F15.Add("F15.31"); F15wartości.Add(login);
-            F15.Add("F15.32"); F15wartości.Add(login);
-            F15.Add("F15.33"); F15wartości.Add(login);
-            F15.Add("F15.34"); F15wartości.Add(login);
-            F15.Add("F15.35"); F15wartości.Add(login);
-            F15.Add("F15.36"); F15wartości.Add(login);
-            F15.Add("F15.37"); F15wartości.Add(login);
+            F15.Add("F15.30"); F15wartości.Add(zero);
+            F15.Add("F15.31"); F15wartości.Add(zero);
+            F15.Add("F15.32"); F15wartości.Add(zero);
+            F15.Add("F15.33"); F15wartości.Add(zero);
+            F15.Add("F15.34"); F15wartości.Add(zero);
+            F15.Add("F15.35"); F15wartości.Add(zero);
+            F15.Add("F15.36"); F15wartości.Add(zero);
+            F15.Add("F15.37"); F15wartości.Add(zero);
             // F15.38 to F15.44 form an unbroken run of fixed non-zero values that every model
             // receives unchanged.
             F15.Add("F15.38"); F15wartości.Add("30");
@@ -660,41 +660,41 @@ namespace BD600_Communicator_Demo
             F15.Add("F15.42"); F15wartości.Add("1");
             F15.Add("F15.43"); F15wartości.Add("10");
             F15.Add("F15.44"); F15wartości.Add("100");
-            F15.Add("F15.45"); F15wartości.Add(login);
+            F15.Add("F15.45"); F15wartości.Add(zero);
             // F15.46 and F15.48 are the only non-zero entries between F15.45 and F15.50.
             F15.Add("F15.46"); F15wartości.Add("64");
-            F15.Add("F15.47"); F15wartości.Add(login);
+            F15.Add("F15.47"); F15wartości.Add(zero);
             F15.Add("F15.48"); F15wartości.Add("150");
-            F15.Add("F15.49"); F15wartości.Add(login);
-            F15.Add("F15.50"); F15wartości.Add(login);
+            F15.Add("F15.49"); F15wartości.Add(zero);
+            F15.Add("F15.50"); F15wartości.Add(zero);
             // F15.51 and F15.53 share "2000", and F15.52 and F15.54 share "1300". Editing one of a
             // pair leaves the other unchanged.
             F15.Add("F15.51"); F15wartości.Add("2000");
             F15.Add("F15.52"); F15wartości.Add("1300");
             F15.Add("F15.53"); F15wartości.Add("2000");
             F15.Add("F15.54"); F15wartości.Add("1300");
-            F15.Add("F15.55"); F15wartości.Add(login);
-            F15.Add("F15.56"); F15wartości.Add(login);
-            F15.Add("F15.57"); F15wartości.Add(login);
-            F15.Add("F15.58"); F15wartości.Add(login);
-            F15.Add("F15.59"); F15wartości.Add(login);
-            F15.Add("F15.60"); F15wartości.Add(login);
-            F15.Add("F15.61"); F15wartości.Add(login);            
-            F15.Add("F15.62"); F15wartości.Add(login);
+            F15.Add("F15.55"); F15wartości.Add(zero);
+            F15.Add("F15.56"); F15wartości.Add(zero);
+            F15.Add("F15.57"); F15wartości.Add(zero);
+            F15.Add("F15.58"); F15wartości.Add(zero);
+            F15.Add("F15.59"); F15wartości.Add(zero);
+            F15.Add("F15.60"); F15wartości.Add(zero);
+            F15.Add("F15.61"); F15wartości.Add(zero);            
+            F15.Add("F15.62"); F15wartości.Add(zero);
             // F15.63 depends on the model and steps down as power rises. It is "6" for 0_75_400V;
             // "4" for the filled single-phase models and for 400 V names from 0_75_1_5 to 3_7; "3"
             // from 3_7_5_5 to 7_5; "2" from 7_5_11 to 37; "1" from 37_45 to 110_132; and "0" for
             // the zero-filled models.
             switch (falownik)
             {
-                // Zero-filled models get pin here, in line with their all-zero F15.01 to F15.10
+                // Zero-filled models get zeroModelu here, in line with their all-zero F15.01 to F15.10
                 // block.
                 case "BD600_1F_0_55_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_1F_0_75_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_1F_1_5_230V":
@@ -707,19 +707,19 @@ namespace BD600_Communicator_Demo
                     F15.Add("F15.63"); F15wartości.Add("4");
                     break;
                 case "BD600_3F_0_55_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_0_75_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_1_5_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_2_2_230V":
-                    F15.Add("F15.63"); F15wartości.Add(pin);
+                    F15.Add("F15.63"); F15wartości.Add(zeroModelu);
                     break;
 
                 // The only "6" for F15.63; every other filled model gets 4 or less.
@@ -865,7 +865,7 @@ namespace BD600_Communicator_Demo
             }           
             // F15.64 is placed between the two model switches so the lists keep ascending code
             // order. Its value is "0" for every model.
-            F15.Add("F15.64"); F15wartości.Add(login);            
+            F15.Add("F15.64"); F15wartości.Add(zero);            
             // F15.65 rises in steps. It is "5" for the filled single-phase models and for 400 V
             // names up to 30; "20" from 30_37 to 45; "30" from 45_55 to 75; "40" from 75_93 to
             // 110_132; and "0" for the zero-filled models. It is the last code added, so it always
@@ -873,12 +873,12 @@ namespace BD600_Communicator_Demo
             switch (falownik)
             {
                 case "BD600_1F_0_55_230V":
-                    // Zero-filled models again get pin, in the same way as for F15.63.
-                    F15.Add("F15.65"); F15wartości.Add(pin);
+                    // Zero-filled models again get zeroModelu, in the same way as for F15.63.
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_1F_0_75_230V":
-                    F15.Add("F15.65"); F15wartości.Add(pin);
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_1F_1_5_230V":
@@ -890,19 +890,19 @@ namespace BD600_Communicator_Demo
                     F15.Add("F15.65"); F15wartości.Add("5");
                     break;
                 case "BD600_3F_0_55_230V":
-                    F15.Add("F15.65"); F15wartości.Add(pin);
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_0_75_230V":
-                    F15.Add("F15.65"); F15wartości.Add(pin);
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_1_5_230V":
-                    F15.Add("F15.65"); F15wartości.Add(pin); 
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu); 
                     break;
                    
                 case "BD600_3F_2_2_230V":
-                    F15.Add("F15.65"); F15wartości.Add(pin);
+                    F15.Add("F15.65"); F15wartości.Add(zeroModelu);
                     break;
 
                 case "BD600_3F_0_75_400V":

@@ -5,8 +5,6 @@ namespace BD600_Communicator_Demo
 {
     public partial class Falownik : Modbus, IDisposable
     {
-		  //W08
-
         private void Zrób8BD600(string falownik, ref List<string> F08, ref List<string> F08wartości)
             {
                 // Fills two parallel lists for parameter group F08 from the drive model name.
@@ -19,10 +17,10 @@ namespace BD600_Communicator_Demo
             F08wartości.Clear();
 
             string zero = "0";
-            // Ustawzero marks the model-dependent slots (F08.00 to F08.05 and F08.64) and zero
+            // zeroModelu marks the model-dependent slots (F08.00 to F08.05 and F08.64) and zero
             // marks the shared ones. Both hold "0" but are separate variables, so changing one
             // alters only its own set of entries.
-            string Ustawzero = "0";
+            string zeroModelu = "0";
 
             // The model string must match a case exactly, because a string switch compares
             // ordinally and is case-sensitive. There is no default branch, so a null or unlisted
@@ -35,21 +33,21 @@ namespace BD600_Communicator_Demo
                     // equal within a model. Single-phase 230V at 0.55 and 0.75 gets 0, and at 1.5
                     // and 2.2 gets 10. Every three-phase 230V model gets 0.
                     case "BD600_1F_0_55_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 case "BD600_1F_0_75_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 // Single-phase 1.5 and 2.2 differ from the smaller single-phase ratings and from all three-phase
@@ -75,39 +73,39 @@ break;
 // All three-phase 230V ratings, including 1.5 and 2.2, take 0 here and 0 for F08.64, unlike the
 // single-phase models of the same power.
 case "BD600_3F_0_55_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 case "BD600_3F_0_75_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 case "BD600_3F_1_5_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 case "BD600_3F_2_2_230V":  
-				F08.Add("F08.00"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.01"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.02"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.03"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.04"); F08wartości.Add(Ustawzero);
-				F08.Add("F08.05"); F08wartości.Add(Ustawzero);
+				F08.Add("F08.00"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.01"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.02"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.03"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.04"); F08wartości.Add(zeroModelu);
+				F08.Add("F08.05"); F08wartości.Add(zeroModelu);
 				
 break;
 // 400V models from 0.75 up to 7.5, dual-rated names within that span included, take 10.
@@ -493,15 +491,15 @@ break;
                 // only one of them gets either F08.00 to F08.05 or F08.64, but not both. Running
                 // it after the shared block keeps F08.64 as the last pair. Every 400V model gets
                 // 810 whatever its rating. Among the 230V models only single-phase 1.5 and 2.2 get
-                // 400; the rest take Ustawzero.
+                // 400; the rest take zeroModelu.
                 switch (falownik)
                     {
 
                     case "BD600_1F_0_55_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_1F_0_75_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_1F_1_5_230V":
                         F08.Add("F08.64"); F08wartości.Add("400");
@@ -510,16 +508,16 @@ break;
                         F08.Add("F08.64"); F08wartości.Add("400");
                         break;
                     case "BD600_3F_0_55_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_3F_0_75_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_3F_1_5_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_3F_2_2_230V":
-                        F08.Add("F08.64"); F08wartości.Add(Ustawzero);
+                        F08.Add("F08.64"); F08wartości.Add(zeroModelu);
                         break;
                     case "BD600_3F_0_75_400V":
                         F08.Add("F08.64"); F08wartości.Add("810");

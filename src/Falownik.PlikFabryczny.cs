@@ -39,13 +39,13 @@ namespace BD600_Communicator_Demo
                 // are not left out and not left empty, so every listed code always appears in
                 // every model.
                 string NA = "0";
-                // cmds/vals and each Fxx/gFxx pair are parallel lists. Entry i of the code list is
+                // Each Fxx/gFxx pair is a pair of parallel lists. Entry i of the code list is
                 // written as an element name, and entry i of the value list becomes its text. The
                 // two lists must stay the same length and in the same order. If the value list is
                 // shorter, the write loop throws ArgumentOutOfRangeException part-way through the
                 // file.
-                List<string> cmds = new List<string>();
-                List<string> vals = new List<string>();
+                List<string> F00 = new List<string>();
+                List<string> gF00 = new List<string>();
                 // Shared group. The same code and value pairs are written unchanged for every
                 // model.
                 List<string> F01 = new List<string>();
@@ -66,7 +66,7 @@ namespace BD600_Communicator_Demo
                 F01.Add("F01.13"); gF01.Add(NA);
                 F01.Add("F01.14"); gF01.Add("20");
                 F01.Add("F01.15"); gF01.Add("100");
-                // F02, F04, F08 and F15 start empty and are filled by their helpers on each pass
+                // F00, F02, F04, F08 and F15 start empty and are filled by their helpers on each pass
                 // of the model loop. These lists are created once and never cleared here, so each
                 // helper call must leave only the current model's entries in them. Otherwise codes
                 // from earlier models would pile up and repeat.
@@ -461,19 +461,19 @@ namespace BD600_Communicator_Demo
                     // start and end calls must stay balanced.
                     xml.WriteStartElement(Modele[j]); // tworzenie nowego <rekord>
                     xml.WriteStartElement("F00");
-                    // cmds and vals are shared by every model. Their contents after this call come
+                    // F00 and gF00 are shared by every model. Their contents after this call come
                     // entirely from Zrób0BD600 for Modele[j], and the loop below writes whatever
                     // is left in them.
-                    Zrób0BD600(Modele[j], ref cmds, ref vals);
-                    for (int i = 0; i < cmds.Count; i++)
+                    Zrób0BD600(Modele[j], ref F00, ref gF00);
+                    for (int i = 0; i < F00.Count; i++)
                     {
                         // Parameter codes such as "F01.00" are used directly as element names. A
                         // dot and digits are allowed after the leading letter, but a code starting
                         // with a digit or containing a space would make XmlWriter throw.
-                        xml.WriteStartElement(cmds[i]);
+                        xml.WriteStartElement(F00[i]);
                         // WriteString escapes characters such as < and &, so values are written as
                         // plain text, not markup.
-                        xml.WriteString(vals[i]);
+                        xml.WriteString(gF00[i]);
                         xml.WriteEndElement();
                     }
                     xml.WriteEndElement();
