@@ -31,9 +31,9 @@ namespace BD600_Communicator_Demo
             // multipliers and availability. Each Start is the previous Start plus the previous
             // group's count, e.g. group 2 starts at 31 + 16 = 47.
             int Start = 0;
-            // Koniec is a count of entries, not an end index. The group covers Start to Start +
-            // Koniec - 1, e.g. group 5 covers 133 to 202.
-            int Koniec = 0;
+            // LiczbaPozycji is the group's count of entries. The group covers Start to Start +
+            // LiczbaPozycji - 1, e.g. group 5 covers 133 to 202.
+            int LiczbaPozycji = 0;
 
             switch (numerGrupy) //Sprawdzanie poprawności numeru grupy
             {
@@ -44,13 +44,13 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F00C", 12, false));
                     Grupa.Add(new Zapytanie("F018", 7, false));
                     Start = 0;
-                    Koniec = 31;
+                    LiczbaPozycji = 31;
                     break;
                 case 1:         //Grupa 1 ma 12+4=16 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("F100", 12, false));
                     Grupa.Add(new Zapytanie("F10C", 4, false));
                     Start = 31;
-                    Koniec = 16;
+                    LiczbaPozycji = 16;
                     break;
                 case 2:         //Grupa 2 ma 12+12+12+2=38 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("F200", 12, false));
@@ -58,7 +58,7 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F218", 12, false));
                     Grupa.Add(new Zapytanie("F224", 2, false));
                     Start = 47;
-                    Koniec = 38;
+                    LiczbaPozycji = 38;
                     break;
                 case 3:         //Grupa 3 ma 12+12+3s+5=32 ciągłe rejestry do odczytania
                     Grupa.Add(new Zapytanie("F300", 12, false));
@@ -66,13 +66,13 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F318", 3, true));
                     Grupa.Add(new Zapytanie("F31B", 5, false));
                     Start = 85;
-                    Koniec = 32;
+                    LiczbaPozycji = 32;
                     break;
                 case 4:         //Grupa 4 ma 12+4=16 ciągłe rejestry do odczytania
                     Grupa.Add(new Zapytanie("F400", 12, false));
                     Grupa.Add(new Zapytanie("F40C", 4, false));
                     Start = 117;
-                    Koniec = 16;
+                    LiczbaPozycji = 16;
                     break;
                 case 5:         //Grupa 5 ma 12+7+5s*2+3s=70 ciągłe rejestry do odczytania
                     Grupa.Add(new Zapytanie("F500", 12, false));
@@ -83,20 +83,20 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F537", 12, true));
                     Grupa.Add(new Zapytanie("F543", 3, true));
                     Start = 133;
-                    Koniec = 70;
+                    LiczbaPozycji = 70;
                     break;
                 case 6:         //Grupa 6 ma 12+7+4=23 ciągłe rejestry do odczytania
                     Grupa.Add(new Zapytanie("F600", 12, false));
                     Grupa.Add(new Zapytanie("F60C", 7, true));
                     Grupa.Add(new Zapytanie("F613", 4, false));
                     Start = 203;
-                    Koniec = 23;
+                    LiczbaPozycji = 23;
                     break;
                 case 7:         //Grupa 7 ma 12+2=14 parametrów, zostały zsumowane
                     Grupa.Add(new Zapytanie("F701", 12, false));
                     Grupa.Add(new Zapytanie("F70D", 2, false));     //F70F jest pomijany, dlatego tak to odczytywane
                     Start = 226;
-                    Koniec = 14;
+                    LiczbaPozycji = 14;
                     break;
                 case 8:         //Grupa 8 ma 12+12+12+12+12+5=65 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("F800", 12, false));
@@ -106,7 +106,7 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F830", 12, false));
                     Grupa.Add(new Zapytanie("F83C", 5, false));
                     Start = 240;
-                    Koniec = 65;
+                    LiczbaPozycji = 65;
                     break;
                 case 9:         //Grupa 9 ma 12+12+12+12+12+1=61 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("F900", 12, false));
@@ -116,19 +116,19 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("F930", 12, false));
                     Grupa.Add(new Zapytanie("F93C", 1, false));
                     Start = 305;
-                    Koniec = 61;
+                    LiczbaPozycji = 61;
                     break;
                 case 10:        //Grupa 10 ma 12+12+5=29 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("FA00", 12, false));
                     Grupa.Add(new Zapytanie("FA0C", 12, false));
                     Grupa.Add(new Zapytanie("FA18", 5, false));
                     Start = 366;
-                    Koniec = 29;
+                    LiczbaPozycji = 29;
                     break;
                 case 11:        //Grupa 11 ma 10=10 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("FB00", 10, false));
                     Start = 395;
-                    Koniec = 10;
+                    LiczbaPozycji = 10;
                     break;
                 case 12:        //Grupa 12 ma 12s+6s+12+12+10=52 ciągłe rejestry do odczytania
                     Grupa.Add(new Zapytanie("FC00", 12, true));
@@ -137,12 +137,12 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("FC1E", 12, false));
                     Grupa.Add(new Zapytanie("FC2A", 10, false));
                     Start = 405;
-                    Koniec = 52;
+                    LiczbaPozycji = 52;
                     break;
                 case 13:        //Grupa 13 ma 8=8 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("FD00", 8, false));
                     Start = 457;
-                    Koniec = 8;
+                    LiczbaPozycji = 8;
                     break;
                 case 15:        //Grupa 15 ma 12+12+12+12+12+6=66 ciągłych rejestrów do odczytania
                     Grupa.Add(new Zapytanie("A000", 12, false));
@@ -152,7 +152,7 @@ namespace BD600_Communicator_Demo
                     Grupa.Add(new Zapytanie("A030", 12, false));
                     Grupa.Add(new Zapytanie("A03C", 6, false));
                     Start = 465;
-                    Koniec = 66;
+                    LiczbaPozycji = 66;
                     break;
                 // An unknown group, such as 14, leaves the request list empty and the count at
                 // zero. The method then returns true with empty lists.
@@ -160,8 +160,8 @@ namespace BD600_Communicator_Demo
                     break;
             }
 
-            List<double> WartościParametrów = new List<double>();
-            List<string> NazwyParametrów = new List<string>();
+            List<double> wartości = new List<double>();
+            List<string> nazwy = new List<string>();
             List<bool> Dostępy = new List<bool>();
 
             // These arrays are resized to each request's length before every read, and all of
@@ -181,7 +181,7 @@ namespace BD600_Communicator_Demo
                     }
                     for (int j = 0; j < ZwróconeWartości16s.Length; j++)
                     {
-                        WartościParametrów.Add(ZwróconeWartości16s[j]);     //Otrzymane wartości parametrów dodawane do listy
+                        wartości.Add(ZwróconeWartości16s[j]);     //Otrzymane wartości parametrów dodawane do listy
                     }
                 }
                 else    // Odczytanie rejestrów bez znaku (16 bitów)
@@ -193,7 +193,7 @@ namespace BD600_Communicator_Demo
                     }
                     for (int j = 0; j < ZwróconeWartości16u.Length; j++)
                     {
-                        WartościParametrów.Add(ZwróconeWartości16u[j]);     //Otrzymane wartości parametrów dodawane do listy
+                        wartości.Add(ZwróconeWartości16u[j]);     //Otrzymane wartości parametrów dodawane do listy
                     }
                 }
                 // A short pause between consecutive requests on the serial link. It runs after
@@ -202,15 +202,15 @@ namespace BD600_Communicator_Demo
             }
             // Raw register values are divided by the multiplier for their entry, e.g. raw 505 with
             // multiplier 10 gives 50.5.
-            for (int i = 0; i < WartościParametrów.Count; i++) //Przeliczanie wskazań zgodnie z mnożnikami
+            for (int i = 0; i < wartości.Count; i++) //Przeliczanie wskazań zgodnie z mnożnikami
             {
-                WartościParametrów[i] = WartościParametrów[i] / MnożnikiParametrów[Start + i];
+                wartości[i] = wartości[i] / MnożnikiParametrów[Start + i];
             }
             // Names and availability come from the tables, not from the device, so they are built
             // for the whole count even if fewer values were read.
-            for (int i = Start; i < Start + Koniec; i++)
+            for (int i = Start; i < Start + LiczbaPozycji; i++)
             {
-                NazwyParametrów.Add(this.NazwyParametrów[i]);   //Nazwy parametrów i zakresy oraz jednostki wartości parametrów dodawane do listy
+                nazwy.Add(NazwyParametrów[i]);   //Nazwy parametrów i zakresy oraz jednostki wartości parametrów dodawane do listy
                 if (DostępnośćParametrów[i] == "BRAK")  // Zabezpieczenie przed odczytem/zapisem parametru, który nie istnieje
                 {
                     Dostępy.Add(false);
@@ -220,9 +220,9 @@ namespace BD600_Communicator_Demo
                     Dostępy.Add(true);
                 }
             }
-            nazwyParametrów = NazwyParametrów;
+            nazwyParametrów = nazwy;
             dostępyParametrów = Dostępy;            
-            wartościParametrów = WartościParametrów;
+            wartościParametrów = wartości;
             // For group 7 a placeholder is put at index 0 of all three lists, so the parameter
             // lists shift by one and stay aligned with each other.
             if (numerGrupy == 7)
@@ -243,74 +243,74 @@ namespace BD600_Communicator_Demo
         public List<string> ZwróćNazwyGrupyParametrów(int numerGrupy)
         {
             int Start = 0;
-            int Koniec = 0;
+            int LiczbaPozycji = 0;
             switch(numerGrupy)
             {
                 case 0:         //Grupa 0 ma 31 pozycji w tablicy
                     Start = 0;
-                    Koniec = 31;
+                    LiczbaPozycji = 31;
                     break;
                 case 1:         //Grupa 1 ma 16 pozycji w tablicy
                     Start = 31;
-                    Koniec = 16;
+                    LiczbaPozycji = 16;
                     break;
                 case 2:         //Grupa 2 ma 38 pozycji w tablicy
                     Start = 47;
-                    Koniec = 38;
+                    LiczbaPozycji = 38;
                     break;
                 case 3:         //Grupa 3 ma 32 pozycji w tablicy
                     Start = 85;
-                    Koniec = 32;
+                    LiczbaPozycji = 32;
                     break;
                 case 4:         //Grupa 4 ma 16 pozycji w tablicy
                     Start = 117;
-                    Koniec = 16;
+                    LiczbaPozycji = 16;
                     break;
                 case 5:         //Grupa 5 ma 70 pozycji w tablicy
                     Start = 133;
-                    Koniec = 70;
+                    LiczbaPozycji = 70;
                     break;
                 case 6:         //Grupa 6 ma 23 pozycji w tablicy
                     Start = 203;
-                    Koniec = 23;
+                    LiczbaPozycji = 23;
                     break;
                 case 7:         //Grupa 7 ma 14 pozycji w tablicy + jedna wartość (parametr główny DRIVE) = "---" dodana na początek
                     Start = 226;
-                    Koniec = 14;
+                    LiczbaPozycji = 14;
                     break;
                 case 8:         //Grupa 8 ma 65 pozycji w tablicy
                     Start = 240;
-                    Koniec = 65;
+                    LiczbaPozycji = 65;
                     break;
                 case 9:         //Grupa 9 ma 61 pozycji w tablicy
                     Start = 305;
-                    Koniec = 61;
+                    LiczbaPozycji = 61;
                     break;
                 case 10:        //Grupa 10 ma 29 pozycji w tablicy
                     Start = 366;
-                    Koniec = 29;
+                    LiczbaPozycji = 29;
                     break;
                 case 11:        //Grupa 11 ma 10 pozycji w tablicy
                     Start = 395;
-                    Koniec = 10;
+                    LiczbaPozycji = 10;
                     break;
                 case 12:        //Grupa 12 ma 52 pozycji w tablicy
                     Start = 405;
-                    Koniec = 52;
+                    LiczbaPozycji = 52;
                     break;
                 case 13:        //Grupa 13 ma 8 pozycji w tablicy
                     Start = 457;
-                    Koniec = 8;
+                    LiczbaPozycji = 8;
                     break;
                 case 15:        //Grupa 15 ma 66 pozycji w tablicy
                     Start = 465;
-                    Koniec = 66;
+                    LiczbaPozycji = 66;
                     break;
                 default:
                     break;
             }
             List<string> Nazwy = new List<string>();
-            for(int i = Start; i < Start + Koniec; i++)     //Nazwy parametrów i zakresy oraz jednostki wartości parametrów dodawane do listy
+            for(int i = Start; i < Start + LiczbaPozycji; i++)     //Nazwy parametrów i zakresy oraz jednostki wartości parametrów dodawane do listy
             {
                 Nazwy.Add(this.NazwyParametrów[i]);
             }
@@ -654,7 +654,7 @@ namespace BD600_Communicator_Demo
                     Stan = "Fc" + fc + Napisy.BD600BłędnyKodFunkcji + adres + ".";
                     Wynik = 0;
                     break;
-                case 80010003:              //Błędna funkcja
+                case BD600BłądCRC:          //Błędna funkcja
                     Wynik = 1;
                     break;
                 case BD600BłędnyAdres:      //Błędny adres rejestru
@@ -665,15 +665,15 @@ namespace BD600_Communicator_Demo
                     Stan = "Fc" + fc + Napisy.BD600BłędnyParametr;
                     Wynik = 0;
                     break;
-                case 80010006:              //Błędna zmiana
+                case BD600BłędnaZmianaParametru: //Błędna zmiana
                     Stan = "Fc" + fc + Napisy.BD600BłędnaZmiana;
                     Wynik = 0;
                     break;
-                case 80010007:              //Falownik zablokowany
+                case BD600SystemZablokowany:  //Falownik zablokowany
                     Stan = "Fc" + fc + Napisy.BD600Zablokowany;
                     Wynik = 0;
                     break;
-                case 80010008:              //Przepełnienie pamięci
+                case BD600FalownikZajęty:     //Przepełnienie pamięci
                     Wynik = 1;
                     break;
                 // The codes 253, 254 and 255 come from the link handling rather than from the
@@ -699,12 +699,12 @@ namespace BD600_Communicator_Demo
         {
             // The connection string is decrypted from the two files on every call, and it is not
             // kept.
-            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            string połączenie = OdszyfrujPlik(plikEnc, plikCpk);
             bool Wynik = false;
 
             try
             {
-                using (SqlConnection sqlConn = new SqlConnection(cString))
+                using (SqlConnection sqlConn = new SqlConnection(połączenie))
                 {
                     // The table name is passed as a parameter and compared as a value. It is never
                     // spliced into the SQL text.
@@ -732,12 +732,12 @@ namespace BD600_Communicator_Demo
 
         private bool NowaTabelaBD600(string nazwaTabeli, string plikEnc, string plikCpk)
         {
-            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            string połączenie = OdszyfrujPlik(plikEnc, plikCpk);
             bool Wynik = false;
 
             try
             {
-                using (SqlConnection sqlConn = new SqlConnection(cString))
+                using (SqlConnection sqlConn = new SqlConnection(połączenie))
                 {
                     // The creation text comes from ZapytanieTworząceBD600. Any failure, including
                     // a table that already exists, ends in the catch below.
@@ -787,7 +787,7 @@ namespace BD600_Communicator_Demo
         /// </summary>
         private bool EksportBD600(string nazwaTabeli, byte adres, string plikEnc, string plikCpk)
         {
-            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            string połączenie = OdszyfrujPlik(plikEnc, plikCpk);
             List<double> wartości = ParametryBD600(adres);
             if (wartości.Count == 0)
             {
@@ -796,7 +796,7 @@ namespace BD600_Communicator_Demo
             }
             try
             {
-                ZapisDoBazy(nazwaTabeli, cString, wartości, KolumnyBD600());
+                ZapisDoBazy(nazwaTabeli, połączenie, wartości, KolumnyBD600());
             }
             catch (Exception ex)
             {
@@ -812,11 +812,11 @@ namespace BD600_Communicator_Demo
         /// </summary>
         private bool BD600PrzywrócenieNastawyFabrycznej(byte adres, int numerGrupy, int numerParametru, string plikEnc, string plikCpk)
         {
-            string cString = OdszyfrujPlik(plikEnc, plikCpk);
+            string połączenie = OdszyfrujPlik(plikEnc, plikCpk);
             string wartość;
             try
             {
-                wartość = OdczytZBazy(TabelaNastawFabrycznych("BD600"), cString, numerGrupy, numerParametru);
+                wartość = OdczytZBazy(TabelaNastawFabrycznych("BD600"), połączenie, numerGrupy, numerParametru);
             }
             catch (Exception ex)
             {

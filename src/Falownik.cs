@@ -110,7 +110,7 @@ namespace BD600_Communicator_Demo
         }
 
         public Falownik(Falownik.Model model, int liczbaFaz, string moc, int napięcie, string portCOM, int bod,
-              int daneBit, Parity parzyste, StopBits stopBit, int timeout, int COMtimeout, int cykle, int pauza, TekstyStanówFalowników komunikaty, OpisyParametrów wartości, byte adres, string opis)
+              int daneBit, Parity parzyste, StopBits stopBit, int timeout, int COMtimeout, int cykle, int pauza, TekstyStanówFalowników komunikaty, OpisyParametrów opisy, byte adres, string opis)
                 : base(portCOM, bod, daneBit, parzyste, stopBit, timeout, COMtimeout, cykle, pauza, komunikaty)
         {
             maszyna = model;
@@ -124,18 +124,18 @@ namespace BD600_Communicator_Demo
             liczbaPowtórek = cykle;
             czasPowtórek = pauza;
             Napisy = komunikaty;
-            Opisy = wartości;
+            Opisy = opisy;
             obsługaBłędu = BłądBD600;
-            char x = '→'; 
+            char separatorMocy = '→';
             // The power string holds either one rating or a base and a raised rating separated by
             // '→'. For example "5,5→7,5" gives MocPodstawowa 5.5, MocFalownika 7.5 and
             // PodniesionaMoc true. A decimal comma or point is accepted, because the comma is
             // swapped for the invariant point before parsing.
-            if (moc.Contains(x))
+            if (moc.Contains(separatorMocy))
             {
-                string[] temp = moc.Split(x);
-                MocPodstawowa = double.Parse(temp[0].Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture);
-                MocFalownika = double.Parse(temp[1].Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture);
+                string[] moce = moc.Split(separatorMocy);
+                MocPodstawowa = double.Parse(moce[0].Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture);
+                MocFalownika = double.Parse(moce[1].Replace(",", CultureInfo.InvariantCulture.NumberFormat.NumberDecimalSeparator), NumberStyles.Any, CultureInfo.InvariantCulture);
                 PodniesionaMoc = true;
             }
             else
@@ -222,7 +222,7 @@ namespace BD600_Communicator_Demo
             List<double> mnożniki = new List<double>();
             List<bool> znaki = new List<bool>();
             string nazwaPliku = "";
-            double tym;
+            double mnożnik;
 
             switch (maszyna)
             {
@@ -254,14 +254,14 @@ namespace BD600_Communicator_Demo
                 // Resource names are namespace-qualified, so the file must be embedded in this
                 // namespace under exactly this name. A missing resource gives a null stream, and
                 // the StreamReader constructor then throws.
-                string nazwaZasobu = typeof(Falownik).Namespace.ToString() + "."+nazwaPliku;
+                string nazwaZasobu = typeof(Falownik).Namespace + "."+nazwaPliku;
                 using (Stream strumień = obecne.GetManifestResourceStream(nazwaZasobu))
                 {
                     using (StreamReader strumieńDanych = new StreamReader(strumień))
                     {
                         string linia;
-                        string[] par = new string[1];
-                        par[0] = "_";
+                        string[] separator = new string[1];
+                        separator[0] = "_";
                         while ((linia = strumieńDanych.ReadLine()) != null)
                         {
                             // All whitespace is removed and fields are split on underscores. Each
@@ -269,26 +269,26 @@ namespace BD600_Communicator_Demo
                             // multiplier and sign. A blank or shorter line throws on the indexing
                             // below.
                             linia = linia.Replace("\t", "").Replace(" ", "").Replace("\n", "");
-                            string[] linijka = linia.Split(par, StringSplitOptions.RemoveEmptyEntries);
-                            falNazwy.Add(linijka[0]);
-                            adresy.Add(linijka[1]);
-                            dostępy.Add(linijka[2]);
-                            tym = double.Parse(linijka[3]);
+                            string[] pola = linia.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+                            falNazwy.Add(pola[0]);
+                            adresy.Add(pola[1]);
+                            dostępy.Add(pola[2]);
+                            mnożnik = double.Parse(pola[3]);
                             // A multiplier of 16 in the file is stored as 1, so those parameters
                             // are returned unscaled.
-                            if (tym == 16)
+                            if (mnożnik == 16)
                             {
                                 mnożniki.Add(1);
                             }
                             else
                             {
-                                mnożniki.Add(tym);
+                                mnożniki.Add(mnożnik);
                             }
-                            if (linijka[4] == "U")
+                            if (pola[4] == "U")
                             {
                                 znaki.Add(false);
                             }
-                            else if (linijka[4] == "S")
+                            else if (pola[4] == "S")
                             {
                                 znaki.Add(true);
                             }
@@ -329,35 +329,35 @@ namespace BD600_Communicator_Demo
         public bool OdczytGrupy(int numerGrupy, ref List<string> nazwyParametrów, ref List<double> wartościParametrów,
                                     ref List<bool> dostępyParametrów)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.Zwykły:
                     Stan = "Dla wybranego modelu falownika grupy parametrów nie zostały zdefiniowane.";
                     return false;
                 case Model.BD600:
-                    temp=BD600OdczytGrupy(numerGrupy, ref nazwyParametrów, ref wartościParametrów, ref dostępyParametrów);
+                    wynik=BD600OdczytGrupy(numerGrupy, ref nazwyParametrów, ref wartościParametrów, ref dostępyParametrów);
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
         public bool OdczytGrupyRejestrów(byte adres, string adresHex, int liczbaRejestrów, ref List<double> wartościParametrów)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.Zwykły:
                     return false;
                 case Model.BD600:
-                    temp = BD600OdczytGrupyRejestrów(adres,adresHex,liczbaRejestrów, ref wartościParametrów);
+                    wynik = BD600OdczytGrupyRejestrów(adres,adresHex,liczbaRejestrów, ref wartościParametrów);
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
         /// <summary>
         /// Funkcja wysyła żądanie zapisu parametru do falownika.
@@ -368,37 +368,37 @@ namespace BD600_Communicator_Demo
         /// <returns>Zwracana jest informacja, czy zapis zakończył się sukcesem. </returns>
         public bool ZapisParametru(int numerGrupy, int numerParametru, string wartośćParametru)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.Zwykły:
                     Stan = "Dla nieokreślonego modelu falownika należy skorzystać bezpośredno z funkcji Modbus.";
                     return false;
                 case Model.BD600:
-                    temp=BD600ZapisParametru(numerGrupy, numerParametru, wartośćParametru);
+                    wynik=BD600ZapisParametru(numerGrupy, numerParametru, wartośćParametru);
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
         public bool ZapisPojedynczegoRejestru(byte adres, string adresHEX, string wartośćParametru)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.Zwykły:
                     Stan = "Dla nieokreślonego modelu falownika należy skorzystać bezpośredno z funkcji Modbus.";
                     return false;
                 case Model.BD600:
-                    temp = BD600ZapisPojedynczegoRejestru(adres,adresHEX, wartośćParametru);
+                    wynik = BD600ZapisPojedynczegoRejestru(adres,adresHEX, wartośćParametru);
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
         /// <summary>
@@ -408,37 +408,36 @@ namespace BD600_Communicator_Demo
         /// </summary>
         private string TabelaNastawFabrycznych(string urządzenie)
         {
-            string temp = urządzenie;
+            string nazwa = urządzenie;
             if (!PodniesionaMoc)
             {
-                temp += "_" + LiczbaFazFalownika.ToString() + "F_";
-                temp += MocFalownika.ToString();
+                nazwa += "_" + LiczbaFazFalownika.ToString() + "F_";
+                nazwa += MocFalownika.ToString();
                 // ToString follows the current culture, so both separators are replaced to keep
                 // the name the same on any locale. The replacement also applies to the device
                 // prefix.
-                temp = temp.Replace(".", "_");
-                temp = temp.Replace(",", "_");
-                temp += "_" + NapięcieFalownika.ToString() + "V";
+                nazwa = nazwa.Replace(".", "_");
+                nazwa = nazwa.Replace(",", "_");
+                nazwa += "_" + NapięcieFalownika.ToString() + "V";
             }
             else
             {
-                temp += "_" + LiczbaFazFalownika.ToString() + "F_";
-                temp += MocPodstawowa.ToString() + "_" + MocFalownika.ToString();
-                temp = temp.Replace(".", "_");
-                temp = temp.Replace(",", "_");
-                temp += "_" + NapięcieFalownika.ToString() + "V";
+                nazwa += "_" + LiczbaFazFalownika.ToString() + "F_";
+                nazwa += MocPodstawowa.ToString() + "_" + MocFalownika.ToString();
+                nazwa = nazwa.Replace(".", "_");
+                nazwa = nazwa.Replace(",", "_");
+                nazwa += "_" + NapięcieFalownika.ToString() + "V";
             }
-            return temp;
+            return nazwa;
         }
 
         public bool SprawdzenieTabeli(string plikEnc, string plikCpk)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    string nazwaTabeli = TabelaParametrówFabrycznych;
-                    temp = SprawdzenieTabeliBD600(nazwaTabeli, plikEnc, plikCpk);
+                    wynik = SprawdzenieTabeliBD600(TabelaParametrówFabrycznych, plikEnc, plikCpk);
                     break;
                 case Model.Zwykły:
 
@@ -447,17 +446,16 @@ namespace BD600_Communicator_Demo
 
                     break;
             }
-            return temp;
+            return wynik;
         }
 
         public bool NowaTabela(string plikEnc, string plikCpk)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    string nazwaTabeli = TabelaParametrówFabrycznych;
-                    temp = NowaTabelaBD600(nazwaTabeli, plikEnc, plikCpk);
+                    wynik = NowaTabelaBD600(TabelaParametrówFabrycznych, plikEnc, plikCpk);
                     break;
                 case Model.Zwykły:
 
@@ -467,7 +465,7 @@ namespace BD600_Communicator_Demo
                     break;
             }
 
-            return temp;
+            return wynik;
         }
 
         private string ZapytanieTworzące(string nazwaTabeli)
@@ -487,19 +485,18 @@ namespace BD600_Communicator_Demo
 
         public bool EksportNastawFalownika(byte adres, string plikEnc, string plikCpk)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    string nazwaTabeli=TabelaParametrówFabrycznych;
-                    temp = EksportBD600(nazwaTabeli, adres, plikEnc, plikCpk);
+                    wynik = EksportBD600(TabelaParametrówFabrycznych, adres, plikEnc, plikCpk);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
@@ -556,7 +553,7 @@ namespace BD600_Communicator_Demo
         /// </summary>
         public bool OdczytGrupyWartościWyeksportowanych(ref List<string> listaWartości, List<string> nazwyKolumn, string plikEnc, string plikCpk)
         {
-            List<string> tym = new List<string>();
+            List<string> odczytane = new List<string>();
             // This call is outside the try block, so any exception it throws goes to the caller
             // instead of setting Stan.
             string połączenie = OdszyfrujPlik(plikEnc, plikCpk);
@@ -585,10 +582,10 @@ namespace BD600_Communicator_Demo
                     {
                         for (int i = 0; i < dr.FieldCount; i++)
                         {
-                            tym.Add(dr[i].ToString());
+                            odczytane.Add(dr[i].ToString());
                         }
                     }
-                    listaWartości = tym;
+                    listaWartości = odczytane;
                     // Placeholders are inserted in ascending column order, so each one lands at
                     // its final index. For example, columns a, ---, b read as [va, vb] become [va,
                     // "", vb]. If no row comes back, an insert past the end of the list throws and
@@ -614,69 +611,69 @@ namespace BD600_Communicator_Demo
 
         public bool PrzywrócenieNastawyFabrycznej(byte adres, int numerGrupy, int numerParametru, string plikEnc, string plikCpk)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = BD600PrzywrócenieNastawyFabrycznej(adres,numerGrupy, numerParametru, plikEnc, plikCpk);
+                    wynik = BD600PrzywrócenieNastawyFabrycznej(adres,numerGrupy, numerParametru, plikEnc, plikCpk);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
         public bool EksportNastawFalownikaXML(string ścieżkaPliku)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = EksportBD600XML(ścieżkaPliku);
+                    wynik = EksportBD600XML(ścieżkaPliku);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
         public bool ZapisParametrówFalownikaXML(string ścieżkaPliku)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = ZapisBD600XML(ścieżkaPliku);
+                    wynik = ZapisBD600XML(ścieżkaPliku);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
         public bool UtworzenieZapisFalownikaXML(string ścieżkaPliku)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = ZapiszJakoBD600XML(ścieżkaPliku);
+                    wynik = ZapiszJakoBD600XML(ścieżkaPliku);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
@@ -700,7 +697,6 @@ namespace BD600_Communicator_Demo
 
         public bool OdczytGrupyWartościFabrycznychXML(ref List<string> listaWartości, string nazwaGrupy, string plikXML)
         {
-            string nazwaTabeli = TabelaParametrówFabrycznych;
             XmlDocument doc = new XmlDocument();
             // A missing factory file is generated first, and a failure while generating it is
             // reported through Stan.
@@ -743,18 +739,18 @@ namespace BD600_Communicator_Demo
 
         public bool OdczytGrupyWartościWyeksportowanychXML(ref List<string> listaWartości, string nazwaGrupy, string ścieżkaPliku)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = BD600OdczytGrupyWyeksportowanejXML(ref listaWartości,nazwaGrupy, ścieżkaPliku);
+                    wynik = BD600OdczytGrupyWyeksportowanejXML(ref listaWartości,nazwaGrupy, ścieżkaPliku);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
@@ -762,18 +758,18 @@ namespace BD600_Communicator_Demo
 
         public bool PrzywrócenieNastawyFabrycznejXML(int numerGrupy, int numerParametru)
         {
-            bool temp = false;
+            bool wynik = false;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = BD600PrzywrócenieNastawyFabrycznejXML(numerGrupy, numerParametru);
+                    wynik = BD600PrzywrócenieNastawyFabrycznejXML(numerGrupy, numerParametru);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
@@ -783,18 +779,18 @@ namespace BD600_Communicator_Demo
         /// </summary>
         public int SprawdzeniePlikuEksportuXML(string ścieżkaDoPliku)
         {
-            int temp = 0;
+            int wynik = 0;
             switch (maszyna)
             {
                 case Model.BD600:
-                    temp = BD600SprawdzeniePlikuEksportu(ścieżkaDoPliku);
+                    wynik = BD600SprawdzeniePlikuEksportu(ścieżkaDoPliku);
                     break;
                 case Model.Zwykły:
                     break;
                 case Model.DZB200:
                     break;
             }
-            return temp;
+            return wynik;
         }
 
 
@@ -807,14 +803,14 @@ namespace BD600_Communicator_Demo
         /// </summary>
         private int BD600SprawdzeniePlikuEksportu(string ścieżkaPliku)
         {
-            int temp = 0; //OK, 1 - poprawiono plik, 2 - krytyczny błąd
+            int wynik = 0; //OK, 1 - poprawiono plik, 2 - krytyczny błąd
             try
             {
                 XmlDocument docEksport = new XmlDocument();
                 docEksport.Load(ścieżkaPliku);
                 // The value is not used, but a file without a Falowniki/Moc node throws here and
                 // is reported as code 2.
-                string tym = docEksport.SelectSingleNode("//Falowniki/Moc").InnerText;
+                string moc = docEksport.SelectSingleNode("//Falowniki/Moc").InnerText;
 
                 XmlDocument docFabryczny = new XmlDocument();
                 // This is a relative path, so it is resolved against the process's current
@@ -843,7 +839,7 @@ namespace BD600_Communicator_Demo
                         // The file is saved after each group that differed, so earlier repairs
                         // stay on disk even if a later group throws.
                         docEksport.Save(ścieżkaPliku);
-                        temp = 1;
+                        wynik = 1;
                         Stan = Napisy.BD600PoprawionyPlikEksportu;
                     }
                 }
@@ -854,7 +850,7 @@ namespace BD600_Communicator_Demo
                 return 2;
             }
 
-            return temp;
+            return wynik;
         }
 
         /// <summary>

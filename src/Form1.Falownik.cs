@@ -102,17 +102,17 @@ namespace BD600_Communicator_Demo
 				}
 			}
 			// wybór i odczyt pliku
-			OpenFileDialog wybranyPlik = new OpenFileDialog();
-			wybranyPlik.Filter = Napisy.Interfejs.FiltrPlików;
-			wybranyPlik.Title = Napisy.Interfejs.TytułWybieraczaPlików;
-			wybranyPlik.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			wybranyPlik.Multiselect = false;
+			OpenFileDialog oknoWyboruPliku = new OpenFileDialog();
+			oknoWyboruPliku.Filter = Napisy.Interfejs.FiltrPlików;
+			oknoWyboruPliku.Title = Napisy.Interfejs.TytułWybieraczaPlików;
+			oknoWyboruPliku.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+			oknoWyboruPliku.Multiselect = false;
 			// Stays 0 if an exception occurs before the file check. The catch block shows a
 			// message box only when the value is 2.
-			int czyPlikPoprawny = 0;
-			if (wybranyPlik.ShowDialog(this) == DialogResult.OK)
+			int wynikSprawdzeniaPliku = 0;
+			if (oknoWyboruPliku.ShowDialog(this) == DialogResult.OK)
 			{
-				string ścieżkaPliku = wybranyPlik.FileName;
+				string ścieżkaPliku = oknoWyboruPliku.FileName;
 				XmlDocument dok = new XmlDocument();
 				try
 				{
@@ -154,12 +154,12 @@ namespace BD600_Communicator_Demo
 					}
 					// A result of 1 only informs the user and the import continues. A result of 2
 					// disables saving and editing and aborts the import.
-					czyPlikPoprawny = falka.SprawdzeniePlikuEksportuXML(ścieżkaPliku);
-					if (czyPlikPoprawny == 1)
+					wynikSprawdzeniaPliku = falka.SprawdzeniePlikuEksportuXML(ścieżkaPliku);
+					if (wynikSprawdzeniaPliku == 1)
 					{
 						MessageBox.Show(falka.Stan, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
-					else if (czyPlikPoprawny == 2)
+					else if (wynikSprawdzeniaPliku == 2)
 					{
 						etykietaŚcieżka.Text = ".";
 						zapiszToolStripMenuItem.Enabled = false;
@@ -187,7 +187,7 @@ namespace BD600_Communicator_Demo
 					poleLogu.AppendText(DateTime.Now.ToString() + Napisy.PoleLogu.BłądImportuPliku + ścieżkaPliku + " --- " + e.Message + "\n");
 					poleLogu.SelectionStart = poleLogu.Text.Length;
 					poleLogu.ScrollToCaret();
-					if (czyPlikPoprawny == 2)
+					if (wynikSprawdzeniaPliku == 2)
 					{
 						MessageBox.Show(Napisy.PoleLogu.BłądImportuPliku + ścieżkaPliku+ "\n" + e.Message);
 					}
@@ -215,7 +215,7 @@ namespace BD600_Communicator_Demo
 				cykle: 3,
 				pauza: 100,
 				komunikaty: this.Napisy.Stany,
-				wartości: this.Napisy.Parametry,
+				opisy: this.Napisy.Parametry,
 				adres: Adres,
 				opis: TreśćOpisu
 			);
@@ -446,7 +446,7 @@ namespace BD600_Communicator_Demo
 			this.labelParity.Text = interfejs.BityParzystości;
 			this.labelBityStop.Text = interfejs.BityStop;
 			this.guzikOdśwież.Text = interfejs.PrzyciskOdśwież;
-			this.eksportFabr.Text = interfejs.PrzyciskEksport;
+			this.guzikEksport.Text = interfejs.PrzyciskEksport;
 
 			this.grupaParametrów.Text = interfejs.Parametry;
 			this.par1.Text = interfejs.Parametry0_14;
@@ -473,8 +473,7 @@ namespace BD600_Communicator_Demo
 			// parameters. A missing name makes the cast null and throws.
 			for (int i = 0; i <= 74; i++)
 			{
-				string nazwaguzika = "guzik" + i.ToString();
-				(this.Controls.Find(nazwaguzika, true).FirstOrDefault() as Button).Text = interfejs.PrzyciskZmiany;
+				(this.Controls.Find("guzik" + i.ToString(), true).FirstOrDefault() as Button).Text = interfejs.PrzyciskZmiany;
 			}
 			this.HelpMenuItem.Text = interfejs.Pomoc;
 			this.instrukcjaToolStripMenuItem.Text = interfejs.Instrukcja;

@@ -41,7 +41,7 @@ namespace BD600_Communicator_Demo
 
         private TekstyStanówFalowników napisy;
 
-        public Modbus(string nPortu, int bRate, int bDanych, Parity par, StopBits bStop, int odczyt, int zapis, int L_powtórek, int CZ_powtórek, TekstyStanówFalowników napisy)
+        public Modbus(string nPortu, int bRate, int bDanych, Parity par, StopBits bStop, int odczyt, int zapis, int cykle, int pauza, TekstyStanówFalowników napisy)
         {
             nazwaPortu = nPortu;
             baudRate = bRate;
@@ -50,8 +50,8 @@ namespace BD600_Communicator_Demo
             bityStop = bStop;
             czasOdczytu = odczyt;
             czasZapisu = zapis;
-            liczbaPowtórek = L_powtórek;
-            czasPowtórek = CZ_powtórek;
+            liczbaPowtórek = cykle;
+            czasPowtórek = pauza;
             this.napisy = napisy;
         }
 

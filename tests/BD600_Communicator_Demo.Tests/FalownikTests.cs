@@ -20,7 +20,7 @@ namespace BD600_Communicator_Demo.Tests
         {
             return new Falownik(model: Falownik.Model.BD600, liczbaFaz: fazy, moc: moc, napięcie: napięcie, portCOM: Port,
                 bod: 9600, daneBit: 8, parzyste: Parity.None, stopBit: StopBits.One, timeout: 1000, COMtimeout: 1000,
-                cykle: 3, pauza: 100, komunikaty: T, wartości: new OpisyParametrów("PL"), adres: 1, opis: "opis");
+                cykle: 3, pauza: 100, komunikaty: T, opisy: new OpisyParametrów("PL"), adres: 1, opis: "opis");
         }
 
         [Fact]
