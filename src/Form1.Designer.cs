@@ -425,7 +425,7 @@ namespace BD600_Communicator_Demo
             this.wartość31 = new System.Windows.Forms.Label();
             this.labelGrupa = new System.Windows.Forms.Label();
             this.guzikOdśwież = new System.Windows.Forms.Button();
-            this.eksportFabr = new System.Windows.Forms.Button();
+            this.guzikEksport = new System.Windows.Forms.Button();
             this.grupaOdczytGrupowy = new System.Windows.Forms.GroupBox();
             this.etykietaOpisu = new System.Windows.Forms.Label();
             this.poleTreściOpisu = new System.Windows.Forms.RichTextBox();
@@ -555,7 +555,7 @@ namespace BD600_Communicator_Demo
             this.grupaParametrów.Controls.Add(this.labelGrupa);
             this.grupaParametrów.Controls.Add(this.wybórGrupy);
             this.grupaParametrów.Controls.Add(this.guzikOdśwież);
-            this.grupaParametrów.Controls.Add(this.eksportFabr);
+            this.grupaParametrów.Controls.Add(this.guzikEksport);
             this.grupaParametrów.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.grupaParametrów.Location = new System.Drawing.Point(12, 159);
             this.grupaParametrów.Name = "grupaParametrów";
@@ -4822,15 +4822,15 @@ namespace BD600_Communicator_Demo
             this.guzikOdśwież.UseVisualStyleBackColor = true;
             this.guzikOdśwież.Click += new System.EventHandler(this.guzikOdśwież_Click);
             // 
-            // eksportFabr
+            // guzikEksport
             // 
-            this.eksportFabr.Location = new System.Drawing.Point(279, 21);
-            this.eksportFabr.Name = "eksportFabr";
-            this.eksportFabr.Size = new System.Drawing.Size(146, 23);
-            this.eksportFabr.TabIndex = 2;
-            this.eksportFabr.Text = "Eksport";
-            this.eksportFabr.UseVisualStyleBackColor = true;
-            this.eksportFabr.Click += new System.EventHandler(this.eksport_Click);
+            this.guzikEksport.Location = new System.Drawing.Point(279, 21);
+            this.guzikEksport.Name = "guzikEksport";
+            this.guzikEksport.Size = new System.Drawing.Size(146, 23);
+            this.guzikEksport.TabIndex = 2;
+            this.guzikEksport.Text = "Eksport";
+            this.guzikEksport.UseVisualStyleBackColor = true;
+            this.guzikEksport.Click += new System.EventHandler(this.eksport_Click);
             // 
             // grupaOdczytGrupowy
             // 

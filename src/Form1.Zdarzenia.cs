@@ -84,7 +84,7 @@ namespace BD600_Communicator_Demo
 			labelOnOff.ForeColor = Color.White;
 			labelOnOff.Text = JestKomunikacja ? "ONLINE" : "OFFLINE";
 			guzikOdśwież.Enabled = JestKomunikacja;
-			eksportFabr.Enabled = JestKomunikacja;
+			guzikEksport.Enabled = JestKomunikacja;
 			podstawowaKonfiguracjaToolStripMenuItem.Enabled = JestKomunikacja;
 			if (JestKomunikacja)
 			{

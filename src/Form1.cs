@@ -273,7 +273,7 @@ namespace BD600_Communicator_Demo
         private Label wartość15;
         private Label wartość16;
         private Button guzik65;
-        private Button eksportFabr;
+        private Button guzikEksport;
         private Label eksp74;
         private Label eksp73;
         private Label eksp72;
@@ -525,7 +525,7 @@ namespace BD600_Communicator_Demo
 
             int szerokość;
             int wysokość;
-            String wersjaWin;
+            String kluczRejestru;
 
             szerokość = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
             wysokość = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
@@ -548,16 +548,16 @@ namespace BD600_Communicator_Demo
                 // On a 64-bit system the key is opened directly under WOW6432Node. This matches
                 // where a 32-bit installer's HKLM entries are redirected, so both architectures
                 // read the same stored setting.
-                wersjaWin = @"SOFTWARE\WOW6432Node\BD600CommunicatorDemo";
+                kluczRejestru = @"SOFTWARE\WOW6432Node\BD600CommunicatorDemo";
             }
             else
             {
-                wersjaWin = @"SOFTWARE\BD600CommunicatorDemo";
+                kluczRejestru = @"SOFTWARE\BD600CommunicatorDemo";
             }
             try
             {
                 // Wybór języka interfejsu użytkownika
-                switch ((int)Registry.LocalMachine.OpenSubKey(wersjaWin, false).GetValue("JĘZYK"))
+                switch ((int)Registry.LocalMachine.OpenSubKey(kluczRejestru, false).GetValue("JĘZYK"))
                 {
                     // Only 1 and 500 are recognised. Any other number matches no case, so Napisy
                     // stays null and no exception is raised here. The failure then shows up later,
@@ -602,7 +602,6 @@ namespace BD600_Communicator_Demo
             tooltipŚcieżki.InitialDelay = 250;
             tooltipŚcieżki.ShowAlways = true;
 
-            String element = "";
             // The loop runs over indices 0 to 74, one for each parameter row across the five
             // pages. The upper bound must equal the number of parameter rows. Every index needs
             // all four controls (etykietaN, ekspN, wartośćN, guzikN) to exist. Controls.Find with
@@ -611,19 +610,15 @@ namespace BD600_Communicator_Demo
             // constructing.
             for (int i = 0; i < 75; ++i)
             {
-                element = "etykieta" + i.ToString();
-                (Controls.Find(element, true).FirstOrDefault() as Label).Visible = false;
-                element = "eksp" + i.ToString();
-                (Controls.Find(element, true).FirstOrDefault() as Label).Visible = false;
-                element = "wartość" + i.ToString();
-                (Controls.Find(element, true).FirstOrDefault() as Label).Visible = false;
-                element = "guzik" + i.ToString();
-                (Controls.Find(element, true).FirstOrDefault() as Button).Visible = false;
+                (Controls.Find("etykieta" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("eksp" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("wartość" + i.ToString(), true).FirstOrDefault() as Label).Visible = false;
+                (Controls.Find("guzik" + i.ToString(), true).FirstOrDefault() as Button).Visible = false;
             }
 
             // blokowanie kontrolek obsługujących parametry falownika
             guzikOdśwież.Enabled = false;
-            eksportFabr.Enabled = false;
+            guzikEksport.Enabled = false;
             grupaOdczytGrupowy.Enabled = false;
             grupaParametrów.Enabled = false;
 
@@ -659,36 +654,36 @@ namespace BD600_Communicator_Demo
                 // catch that follows still logs the error.
                 using (szukacz)
                 {
-                    string nazwaPorta = null;
+                    string nazwaPortu = null;
 
-                    foreach (ManagementObject zmienna in szukacz.Get())
+                    foreach (ManagementObject urządzenie in szukacz.Get())
                     {
-                        if (zmienna != null)
+                        if (urządzenie != null)
                         {
-                            if (zmienna ["Caption"] != null)
+                            if (urządzenie ["Caption"] != null)
                             {
-                                nazwaPorta = (String)zmienna ["Caption"].ToString();
+                                nazwaPortu = urządzenie ["Caption"].ToString();
                                 // Win32_PnPEntity lists every Plug and Play device. Only entries
                                 // whose Caption contains "(COM" are taken as serial ports. A
                                 // device with no COM number in its caption never appears in the
                                 // PORT menu.
-                                if (nazwaPorta.Contains("(COM"))
+                                if (nazwaPortu.Contains("(COM"))
                                 {
                                     // LastIndexOf is used so that a caption with several
                                     // parentheses keeps only the final "(COMn)" part. Removing
                                     // both brackets then leaves the bare port name, so "USB Serial
                                     // Port (COM3)" becomes "COM3".
-                                    nazwaPorta = nazwaPorta.Substring(
-                                        nazwaPorta.LastIndexOf("(COM"));
-                                    nazwaPorta = nazwaPorta.Replace("(", string.Empty);
-                                    nazwaPorta = nazwaPorta.Replace(")", string.Empty);
+                                    nazwaPortu = nazwaPortu.Substring(
+                                        nazwaPortu.LastIndexOf("(COM"));
+                                    nazwaPortu = nazwaPortu.Replace("(", string.Empty);
+                                    nazwaPortu = nazwaPortu.Replace(")", string.Empty);
 
-                                    portMenuItem.DropDownItems.Add(new ToolStripMenuItem(nazwaPorta));
+                                    portMenuItem.DropDownItems.Add(new ToolStripMenuItem(nazwaPortu));
 
                                     // The last item in DropDownItems is the one just added. Its
                                     // Text is set again and its click handler is attached here.
                                     ToolStripItem portDoMenu = portMenuItem.DropDownItems[portMenuItem.DropDownItems.Count - 1];
-                                    portDoMenu.Text = nazwaPorta;
+                                    portDoMenu.Text = nazwaPortu;
                                     // The name is built from the item count after the Add, so the
                                     // first port found is "Port_nr1", and any items already in the
                                     // menu push the numbering up. Names follow discovery order,

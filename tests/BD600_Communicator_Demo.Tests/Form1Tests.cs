@@ -288,7 +288,7 @@ namespace BD600_Communicator_Demo.Tests
             Okno();
             Online();
             Grupa("F00");
-            ZOknami(() => Kontrolka<Button>("eksportFabr").PerformClick(), Plik(plik), Tak, okno => { }, okno => okno.Close());
+            ZOknami(() => Kontrolka<Button>("guzikEksport").PerformClick(), Plik(plik), Tak, okno => { }, okno => okno.Close());
             Assert.Contains("<F00.12>10</F00.12>", File.ReadAllText(plik));
             Assert.Equal("10", Kontrolka<Label>("eksp12").Text);
         }
