@@ -21,21 +21,21 @@ namespace BD600_Communicator_Demo
 		/// </summary>
 		private void Installer1_AfterInstall(object sender, InstallEventArgs e)
 		{
-			int j = int.Parse(Context.Parameters["JZK"]);
-			RegistryKey nanana = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
-			if (nanana != null)
+			int język = int.Parse(Context.Parameters["JZK"]);
+			RegistryKey klucz = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
+			if (klucz != null)
 			{
-				nanana.SetValue("JĘZYK", j, RegistryValueKind.DWord);
+				klucz.SetValue("JĘZYK", język, RegistryValueKind.DWord);
 			}
 			else
 			{
 				// The created key is closed and reopened writable so the same SetValue and Close
 				// path follows.
 				Registry.LocalMachine.CreateSubKey(@"SOFTWARE\BD600CommunicatorDemo").Close();
-				nanana = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
-				nanana.SetValue("JĘZYK", j, RegistryValueKind.DWord);
+				klucz = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BD600CommunicatorDemo", true);
+				klucz.SetValue("JĘZYK", język, RegistryValueKind.DWord);
 			}
-			nanana.Close();
+			klucz.Close();
 		}
 		/// <summary>
 		/// Looks for the first running process whose name contains BD600_Communicator_Demo and
@@ -43,18 +43,18 @@ namespace BD600_Communicator_Demo
 		/// </summary>
 		public override void Uninstall(IDictionary savedState)
 		{
-			Process proceska = null;
+			Process procesProgramu = null;
 			foreach (Process proces in Process.GetProcesses())
 			{
 				if (proces.ProcessName.Contains("BD600_Communicator_Demo"))
 				{
-					proceska = proces;
+					procesProgramu = proces;
 					break;
 				}
 			}
-			if (proceska != null && proceska.Responding)
+			if (procesProgramu != null && procesProgramu.Responding)
 			{
-				proceska.Kill();
+				procesProgramu.Kill();
 			}
 			base.Uninstall(savedState);
 		}
