@@ -152,7 +152,7 @@ namespace BD600_Communicator_Demo
             }
             catch (Exception ex)
             {
-                KoniecProgramowania(Napisy.EkranKonfiguracjiImportu.TreścBłędu + ex.Message, Color.Red);
+                KoniecProgramowania(Napisy.EkranKonfiguracjiImportu.TreśćBłędu + ex.Message, Color.Red);
                 return;
             }
 

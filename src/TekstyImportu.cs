@@ -101,7 +101,7 @@ namespace BD600_Communicator_Demo
         public string PustyPlik { get; }
         public string TreśćMsgBoxa { get; }
         // The exception message follows this text.
-        public string TreścBłędu { get; }
+        public string TreśćBłędu { get; }
 
         public TekstyEkranuKonfiguracjiImportu(string język)
         {
@@ -114,7 +114,7 @@ namespace BD600_Communicator_Demo
                 NiezgodnyPlik = "Plik dla innego modelu falownika";
                 PustyPlik = "Plik nie zawiera nastaw falownika";
                 TreśćMsgBoxa = "Plik zawiera sposób sterowania falownikiem (F00.00). Po zaprogramowaniu falownik będzie sterowany tak, jak zapisano w pliku.";
-                TreścBłędu = "Błąd odczytu pliku nastaw: ";
+                TreśćBłędu = "Błąd odczytu pliku nastaw: ";
             }
             else
             {
@@ -125,7 +125,7 @@ namespace BD600_Communicator_Demo
                 NiezgodnyPlik = "File for a different inverter model";
                 PustyPlik = "File holds no inverter settings";
                 TreśćMsgBoxa = "The file holds the inverter's control mode (F00.00). After programming, the inverter will be controlled as the file says.";
-                TreścBłędu = "Settings file reading error: ";
+                TreśćBłędu = "Settings file reading error: ";
             }
         }
     }

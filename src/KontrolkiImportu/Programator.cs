@@ -101,7 +101,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                     int fazyPliku = short.Parse(dokumentXML.SelectSingleNode("//Falowniki/Fazy").InnerText);//pobiera tag z informacją o liczbie faz
                     // Decimal commas become dots so the file value can be compared as text with
                     // WybranaMoc, e.g. "0,75" becomes "0.75".
-                    string znPliku = dokumentXML.SelectSingleNode("//Falowniki/Moc").InnerText.Replace(",", ".");//pobiera tag z informacją o mocy pliku
+                    string mocPliku = dokumentXML.SelectSingleNode("//Falowniki/Moc").InnerText.Replace(",", ".");//pobiera tag z informacją o mocy pliku
                     this.poleOpisu.Text = dokumentXML.SelectSingleNode("//Falowniki/Opis").InnerText;//pobiera opis pliku
                     // Assigning Text resets the formatting, so the black colour must be applied
                     // again after each new description.
@@ -112,15 +112,15 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
 
                     // Both values are read before any check, so a file that lacks either node
                     // fails through the catch instead of being reported as empty.
-                    string paramtabela = dokumentXML.SelectSingleNode("//Falowniki/BD600/F15/F15.65").InnerText;//pobiera wartość najniższego parametru z karty rozszerzeń
-                    string paramcontrol = dokumentXML.SelectSingleNode("//Falowniki/BD600/F00/F00.00").InnerText;//pobiera wartość sterowania falownikiem
+                    string parametrRozszerzeń = dokumentXML.SelectSingleNode("//Falowniki/BD600/F15/F15.65").InnerText;//pobiera wartość najniższego parametru z karty rozszerzeń
+                    string parametrSterowania = dokumentXML.SelectSingleNode("//Falowniki/BD600/F00/F00.00").InnerText;//pobiera wartość sterowania falownikiem
 
                     //sprawdza kolejno:
                     // poprawność pliku
                     // zgodność pliku z wybranym modelem falownika
                     // widoczność odpowiednich paramątrów w pliku
 
-                    if (paramtabela == "---" || paramcontrol == "---")//jeżeli parametry odczytane z pliku nie istnieją
+                    if (parametrRozszerzeń == "---" || parametrSterowania == "---")//jeżeli parametry odczytane z pliku nie istnieją
                     {
                         // A value of "---" marks a parameter absent from the file. This is checked
                         // before the model match, so such a file is reported as empty even when
@@ -129,7 +129,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                         etykietaZgodność.Text = this.Napisy.PustyPlik;
                         etykietaZgodność.ForeColor = Color.Red;
                     }
-                    else if (znPliku != okno.WybranaMoc || fazyPliku != okno.LiczbaFaz)//jeżeli plik jest dla innej mocy
+                    else if (mocPliku != okno.WybranaMoc || fazyPliku != okno.LiczbaFaz)//jeżeli plik jest dla innej mocy
                     {
                         // The power comparison is exact text, so the file must hold the same form
                         // the power list produces, including the arrow for ranged entries.
@@ -143,7 +143,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                         etykietaZgodność.Text = this.Napisy.ZgodnyPlik;
                         etykietaZgodność.ForeColor = Color.Green;
                         //informacja o widoczności parametrów fabrycznych/rozszerzeń i sterowania
-                        if (paramcontrol == "1" || paramcontrol == "0")
+                        if (parametrSterowania == "1" || parametrSterowania == "0")
                         {
                             // Shown only when the file matched and F00.00 holds "0" or "1".
                             MessageBox.Show(this.Napisy.TreśćMsgBoxa, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -159,7 +159,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                 {
                     // Fields updated before the failure, such as the description or file name,
                     // keep their new text, and Poprawność stays false.
-                    MessageBox.Show(this.Napisy.TreścBłędu + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(this.Napisy.TreśćBłędu + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -349,25 +349,25 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                 mgmtScope.Connect();
 
                 System.Management.ObjectQuery mgmtQuery = new System.Management.ObjectQuery("SELECT * FROM Win32_PnPEntity");
-                string logFile = null;
+                string nazwaPortu = null;
 
-                using (System.Management.ManagementObjectSearcher ports_search = new System.Management.ManagementObjectSearcher(mgmtScope, mgmtQuery))
+                using (System.Management.ManagementObjectSearcher szukacz = new System.Management.ManagementObjectSearcher(mgmtScope, mgmtQuery))
                 {
-                    foreach (System.Management.ManagementObject item in ports_search.Get())
+                    foreach (System.Management.ManagementObject item in szukacz.Get())
                     {
                         if (item != null && item["Caption"] != null)
                         {
-                            logFile = item["Caption"].ToString();
+                            nazwaPortu = item["Caption"].ToString();
                             // Only captions that name a COM port are kept, e.g. "USB Serial Port
                             // (COM3)" becomes "COM3". LastIndexOf picks the final "(COM", so
                             // earlier brackets in the caption are dropped.
-                            if (logFile.Contains("(COM"))
+                            if (nazwaPortu.Contains("(COM"))
                             {
-                                logFile = logFile.Substring(logFile.LastIndexOf("(COM"));
-                                logFile = logFile.Replace("(", String.Empty);
-                                logFile = logFile.Replace(")", String.Empty);
+                                nazwaPortu = nazwaPortu.Substring(nazwaPortu.LastIndexOf("(COM"));
+                                nazwaPortu = nazwaPortu.Replace("(", String.Empty);
+                                nazwaPortu = nazwaPortu.Replace(")", String.Empty);
 
-                                wybieraczPortu.Items.Add(logFile);
+                                wybieraczPortu.Items.Add(nazwaPortu);
                             }
                         }
                     }
@@ -391,13 +391,13 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
             OknoImportu okno = this.FindForm() as OknoImportu;//pobiera wskźnik do okna wykorzystującego kontrolkę
             int fazyImportu = okno.LiczbaFaz;
             string mocImportu = okno.WybranaMoc;
-            // The time grows with the phase count: 1 phase gives 1 * 85 + 145 = 230, and 3 phases
-            // give 3 * 85 + 145 = 400.
-            int czasImportu = fazyImportu * 85 + 145;//czas na próbę połączenia, w zależności od liczby faz
+            // The supply voltage follows the phase count: 1 phase gives 1 * 85 + 145 = 230, and 3
+            // phases give 3 * 85 + 145 = 400.
+            int napięcieImportu = fazyImportu * 85 + 145;//napięcie zasilania, w zależności od liczby faz
 
             string port = wybieraczPortu.Text;//wybór portu szeregowego w metodzie wyboru
             // Serial framing is 9600 baud, 8 data bits, no parity and one stop bit.
-            Falownik falownik = new Falownik(Falownik.Model.BD600, fazyImportu, mocImportu, czasImportu, port, 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 1000, 1000, 3, 100, new TekstyStanówFalowników(this.Napisy.Język), new OpisyParametrów(this.Napisy.Język), 1, ".");//utworzenie obiektu klasy falownik z parametrami sygnału asynchronicznego 
+            Falownik falownik = new Falownik(Falownik.Model.BD600, fazyImportu, mocImportu, napięcieImportu, port, 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 1000, 1000, 3, 100, new TekstyStanówFalowników(this.Napisy.Język), new OpisyParametrów(this.Napisy.Język), 1, ".");//utworzenie obiektu klasy falownik z parametrami sygnału asynchronicznego 
             if (falownik.Otwórz()) //otwarcie portu szeregowego
             {
                 List<double> stanFalownika = new List<double>();//wartość odczytana z falownika
@@ -652,7 +652,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
                     wybieraczMocy.Items.Add("0.75kW");
                     wybieraczMocy.Items.Add("1.5kW");
                     wybieraczMocy.Items.Add("2.2kW");
-                    // LiczbaFaz feeds the settings file check and the test timeout.
+                    // LiczbaFaz feeds the settings file check and the test voltage.
                     okno.LiczbaFaz = 1;
                     break;
                 //trójfazowe
@@ -706,9 +706,7 @@ namespace BD600_Communicator_Demo.KontrolkiImportu
         {
             OknoImportu okno = this.FindForm() as OknoImportu;
             //usuwa litery z wartości mocy
-            string moc = System.Text.RegularExpressions.Regex.Replace(wybieraczMocy.Text, "[A-Za-z ]", "");
-
-            okno.WybranaMoc = moc;
+            okno.WybranaMoc = System.Text.RegularExpressions.Regex.Replace(wybieraczMocy.Text, "[A-Za-z ]", "");
         }
 
         ///<summary>Zdarzenie wystepuje przy tworzenia kontrolki.</summary>
